@@ -1,14 +1,7 @@
-using Erp.Adapters.CostAdjustment;
 using Erp.Proxy.BO;
-using Erp.Adapters.Part;
-using Erp.Adapters.LotSelectUpdate;
-using Erp.Adapters.Reason;
 using Ice.Lib;
 using Ice.Lib.Framework;
-using Ice.Lib.Translation;
 using Ice.Lib.Searches;
-using Ice.Lib.Customization;
-using Ice.UI.FormFunctions;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -18,7 +11,6 @@ using System.Text;
 using System.Windows.Forms;
 using Ice.Lib.ExtendedProps;
 using Erp.UI.App.TransactionLogEntry;
-using Ice.Core;
 using System.Data.SqlTypes;
 
 #pragma warning disable 1591

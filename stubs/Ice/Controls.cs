@@ -1,0 +1,210 @@
+// Stand-in for the client framework's bound controls (Ice.Lib.Framework Epi* controls) on the Infragistics stand-ins.
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+
+namespace Ice.Lib.Framework
+{
+    public class EpiTextBox : UltraTextEditor, IEpiBoundControl
+    {
+        internal readonly EpiBinder Binder;
+
+        public EpiTextBox()
+        {
+            Binder = new EpiBinder(this);
+        }
+
+        public string EpiBinding { get; set; }
+        public string DBColumn { get; set; }
+        public string EpiGuid { get; set; }
+        public string EpiLabel { get; set; }
+        public bool EpiKeyField { get; set; }
+
+        void IEpiBoundControl.Bind(EpiTransaction trans, EpiDataView view, string column)
+        {
+            Binder.Bind(this, trans, view, column);
+        }
+
+        void IEpiBoundControl.RefreshBinding()
+        {
+            Binder.Refresh(delegate
+            {
+                Text = Convert.ToString(Binder.Value);
+                ReadOnly = Binder.ReadOnly;
+            });
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (!e.Cancel && !ReadOnly)
+                Binder.Write(Text);
+        }
+    }
+
+    public class EpiCurrencyEditor : UltraCurrencyEditor, IEpiBoundControl
+    {
+        internal readonly EpiBinder Binder;
+
+        public EpiCurrencyEditor()
+        {
+            Binder = new EpiBinder(this);
+        }
+
+        public string EpiBinding { get; set; }
+        public string DBColumn { get; set; }
+        public string EpiGuid { get; set; }
+        public string EpiLabel { get; set; }
+
+        void IEpiBoundControl.Bind(EpiTransaction trans, EpiDataView view, string column)
+        {
+            Binder.Bind(this, trans, view, column);
+        }
+
+        void IEpiBoundControl.RefreshBinding()
+        {
+            Binder.Refresh(delegate
+            {
+                Value = Binder.Value;
+                ReadOnly = Binder.ReadOnly;
+            });
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (e.Cancel || ReadOnly)
+                return;
+            if (Value != null || Text.Trim() == "")
+                Binder.Write(Value);
+            else
+                ((IEpiBoundControl)this).RefreshBinding();
+        }
+    }
+
+    public class EpiDateTimeEditor : UltraDateTimeEditor, IEpiBoundControl
+    {
+        internal readonly EpiBinder Binder;
+
+        public EpiDateTimeEditor()
+        {
+            Binder = new EpiBinder(this);
+        }
+
+        public string EpiBinding { get; set; }
+        public string DBColumn { get; set; }
+        public string EpiGuid { get; set; }
+        public string EpiLabel { get; set; }
+
+        void IEpiBoundControl.Bind(EpiTransaction trans, EpiDataView view, string column)
+        {
+            Binder.Bind(this, trans, view, column);
+        }
+
+        void IEpiBoundControl.RefreshBinding()
+        {
+            Binder.Refresh(delegate
+            {
+                Value = Binder.Value;
+                ReadOnly = Binder.ReadOnly;
+            });
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (e.Cancel || ReadOnly)
+                return;
+            if (Value != null || Text.Trim() == "")
+                Binder.Write(Value);
+            else
+                ((IEpiBoundControl)this).RefreshBinding();
+        }
+    }
+
+    public class EpiCheckBox : UltraCheckEditor, IEpiBoundControl
+    {
+        internal readonly EpiBinder Binder;
+
+        public EpiCheckBox()
+        {
+            Binder = new EpiBinder(this);
+        }
+
+        public string EpiBinding { get; set; }
+        public string DBColumn { get; set; }
+        public string EpiGuid { get; set; }
+        public string EpiLabel { get; set; }
+
+        void IEpiBoundControl.Bind(EpiTransaction trans, EpiDataView view, string column)
+        {
+            Binder.Bind(this, trans, view, column);
+        }
+
+        void IEpiBoundControl.RefreshBinding()
+        {
+            Binder.Refresh(delegate
+            {
+                Checked = Equals(Binder.Value, true);
+                Enabled = !Binder.ReadOnly;
+            });
+        }
+
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            if (!Binder.Refreshing)
+                Binder.Write(Checked);
+        }
+    }
+
+    /// <summary>A button; bound to a binding it is disabled while that binding is read-only and reports its clicks to the transaction.</summary>
+    public class EpiButton : UltraButton, IEpiBoundControl
+    {
+        internal readonly EpiBinder Binder;
+
+        public EpiButton()
+        {
+            Binder = new EpiBinder(this);
+        }
+
+        public string EpiBinding { get; set; }
+        public string DBColumn { get; set; }
+        public string EpiGuid { get; set; }
+
+        void IEpiBoundControl.Bind(EpiTransaction trans, EpiDataView view, string column)
+        {
+            Binder.Bind(this, trans, view, column);
+        }
+
+        void IEpiBoundControl.RefreshBinding()
+        {
+            Enabled = !Binder.ReadOnly;
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (Binder.Trans != null)
+                Binder.Trans.ButtonClicked(EpiBinding);
+        }
+    }
+
+    public class EpiLabel : UltraLabel
+    {
+        public string EpiGuid { get; set; }
+    }
+
+    public class EpiGroupBox : UltraGroupBox
+    {
+        public string EpiGuid { get; set; }
+    }
+
+    public class EpiStyleSettings
+    {
+        public bool ApplyToChildren { get; set; }
+        public string StyleSetCategory { get; set; }
+    }
+}
