@@ -1,6 +1,8 @@
 // Stand-in for the ERP server's business objects (Erp.Proxy.BO): an in-memory store loaded from a DataSet XML file.
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Erp.BO;
@@ -19,6 +21,9 @@ namespace Erp.Proxy.BO
     /// </summary>
     public static class ErpServer
     {
+        /// <summary>The company all the store's data belongs to.</summary>
+        public const string Company = "MAIN";
+
         static DataSet store;
 
         public static DataSet Store
@@ -74,6 +79,22 @@ namespace Erp.Proxy.BO
             return table;
         }
 
+        /// <summary>The stored part; an unknown part is refused.</summary>
+        internal static DataRow Part(string partNum)
+        {
+            DataRow part = Store.Tables["Part"].Rows.Find(partNum ?? "");
+            if (part == null)
+                throw new BLException("Part " + partNum + " was not found.");
+            return part;
+        }
+
+        /// <summary>The first stored row of table matching filter, its {n} values quote-escaped (strings) or formatted invariantly.</summary>
+        internal static DataRow Find(string table, string filter, params object[] values)
+        {
+            object[] escaped = values.Select(v => v is string ? ((string)v).Replace("'", "''") : v).ToArray();
+            return Store.Tables[table].Select(string.Format(CultureInfo.InvariantCulture, filter, escaped)).FirstOrDefault();
+        }
+
         /// <summary>A copy of a stored table, as the server sends it.</summary>
         internal static DataTable List(string table)
         {
@@ -81,16 +102,88 @@ namespace Erp.Proxy.BO
         }
     }
 
+    /// <summary>The cost adjustment business object: fills, checks and posts the rows the client sends.</summary>
     public class CostAdjustmentImpl
     {
-        public void GetNewCostAdjustment(CostAdjustmentDataSet ds) { throw new NotImplementedException(); }
-        public void GetCostAdjustment(string partNum, CostAdjustmentDataSet ds) { throw new NotImplementedException(); }
-        public void GetCostAdjustmentMultiple(CostAdjustmentListDataSet list, CostAdjustmentDataSet ds) { throw new NotImplementedException(); }
-        public void OnChangePartNum(string partNum, CostAdjustmentDataSet ds) { throw new NotImplementedException(); }
-        public void OnChangeMtlUnitCost(string group, decimal cost, CostAdjustmentDataSet ds) { throw new NotImplementedException(); }
-        public void OnChangeFIFOMaterialCost(decimal cost, CostAdjustmentDataSet ds) { throw new NotImplementedException(); }
-        public void GetLotCosts(CostAdjustmentDataSet ds) { throw new NotImplementedException(); }
-        public void GetFIFOCosts(CostAdjustmentDataSet ds) { throw new NotImplementedException(); }
+        static readonly string[] groups = { "Avg", "Last", "Std" };
+        static readonly string[] parts = { "Mtl", "Lbr", "Bur", "Sub", "MatBur" };
+        static readonly string[] lotCosts = { "MtlUnitCost", "LbrUnitCost", "BurUnitCost", "SubUnitCost", "MtlBurUnitCost" };
+        static readonly string[] fifoParts = { "Material", "Labor", "Burden", "SubCont", "MtlBur" };
+        static readonly Dictionary<string, string> methodNames = new Dictionary<string, string>
+        {
+            { "A", "Average" }, { "S", "Standard" }, { "L", "Last" }, { "F", "FIFO" }, { "T", "Lot" }, { "O", "Lot FIFO" },
+        };
+
+        /// <summary>Adds an empty row for the user to fill; it stays Added with RowMod "A".</summary>
+        public void GetNewCostAdjustment(CostAdjustmentDataSet ds)
+        {
+            NewRow(ds, "A");
+        }
+
+        /// <summary>Adds an accepted row holding the part's costs; an unknown part is refused.</summary>
+        public void GetCostAdjustment(string partNum, CostAdjustmentDataSet ds)
+        {
+            DataRow part = ErpServer.Part(partNum);
+            DataRow row = NewRow(ds, "");
+            FillPart(row, part);
+            row.AcceptChanges();
+        }
+
+        /// <summary>GetCostAdjustment for each part of the list.</summary>
+        public void GetCostAdjustmentMultiple(CostAdjustmentListDataSet list, CostAdjustmentDataSet ds)
+        {
+            foreach (DataRow item in list.CostAdjustmentList.Rows)
+                GetCostAdjustment(item["PartNum"].ToString(), ds);
+        }
+
+        /// <summary>Fills the edited row with the part; an unknown part is refused.</summary>
+        public void OnChangePartNum(string partNum, CostAdjustmentDataSet ds)
+        {
+            FillPart(EditedRow(ds), ErpServer.Part(partNum));
+        }
+
+        /// <summary>Sets the material cost of group (Avg, Last, Std) and its total; a negative cost is refused.</summary>
+        public void OnChangeMtlUnitCost(string group, decimal cost, CostAdjustmentDataSet ds)
+        {
+            if (cost < 0)
+                throw new BLException("The material unit cost cannot be negative.");
+            DataRow row = EditedRow(ds);
+            row[group + "MtlUnitCost"] = cost;
+            row[group + "TotUnitCost"] = Sum(row, parts.Select(p => group + p + "UnitCost"));
+        }
+
+        /// <summary>Sets the FIFO material cost and the FIFO total; a negative cost is refused.</summary>
+        public void OnChangeFIFOMaterialCost(decimal cost, CostAdjustmentDataSet ds)
+        {
+            if (cost < 0)
+                throw new BLException("The FIFO material cost cannot be negative.");
+            DataRow row = EditedRow(ds);
+            row["FIFOMaterialCost"] = cost;
+            row["FIFOTotalCost"] = Sum(row, fifoParts.Select(p => "FIFO" + p + "Cost"));
+        }
+
+        /// <summary>Puts the costs of the edited row's lot into its average costs, for a lot-costed part.</summary>
+        public void GetLotCosts(CostAdjustmentDataSet ds)
+        {
+            DataRow row = EditedRow(ds);
+            DataRow lot = FindLot(row);
+            if (lot == null)
+                return;
+            for (int i = 0; i < parts.Length; i++)
+                Put(row, "Avg" + parts[i] + "UnitCost", lot[lotCosts[i]]);
+            row["AvgTotUnitCost"] = Sum(row, parts.Select(p => "Avg" + p + "UnitCost"));
+        }
+
+        /// <summary>Puts the costs of the FIFO layer the edited row names into its FIFO costs; zeros while none matches.</summary>
+        public void GetFIFOCosts(CostAdjustmentDataSet ds)
+        {
+            DataRow row = EditedRow(ds);
+            DataRow layer = FindLayer(row);
+            foreach (string p in fifoParts)
+                Put(row, "FIFO" + p + "Cost", layer == null ? 0m : layer[p + "Cost"]);
+            row["FIFOTotalCost"] = Sum(row, fifoParts.Select(p => "FIFO" + p + "Cost"));
+        }
+
         /// <summary>A filter clause naming the active document types of cost adjustments; empty when there are none.</summary>
         public string GetAvailTranDocTypes()
         {
@@ -99,13 +192,212 @@ namespace Erp.Proxy.BO
                 return "";
             return "TranDocTypeID IN (" + string.Join(", ", types.Select(t => "'" + t["TranDocTypeID"].ToString().Replace("'", "''") + "'")) + ")";
         }
-        public bool PreSetCostAdjustment(CostAdjustmentDataSet ds) { throw new NotImplementedException(); }
-        public string SetCostAdjustment(CostAdjustmentDataSet ds) { throw new NotImplementedException(); }
+
+        /// <summary>
+        /// Checks the changed rows before a save: each needs a part and a reason of type M. True, with a
+        /// LegalNumGenOpts row per document type, when a legal number is to be entered by the user.
+        /// </summary>
+        public bool PreSetCostAdjustment(CostAdjustmentDataSet ds)
+        {
+            bool prompt = false;
+            foreach (DataRow row in ChangedRows(ds))
+            {
+                if (row["PartNum"].ToString() == "")
+                    throw new BLException("Enter a part number.");
+                if (Reason(row) == null)
+                    throw new BLException("Enter a cost adjustment reason.");
+                DataRow type = DocType(row);
+                if (type == null || type["LegalNumbering"].ToString() != "M")
+                    continue;
+                prompt = true;
+                if (LegalNumberOption(ds, type) == null)
+                    ds.LegalNumGenOpts.Rows.Add(type["TranDocTypeID"], type["TranDocTypeID"], type["Description"], type["Prefix"], "");
+            }
+            return prompt;
+        }
+
+        /// <summary>Posts each changed row; returns the keys of the part transactions written, joined with "~".</summary>
+        public string SetCostAdjustment(CostAdjustmentDataSet ds)
+        {
+            return string.Join("~", ChangedRows(ds).Select(row => Post(row, ds)));
+        }
+
+        /// <summary>
+        /// Posts one row: the store takes its costs (the average ones to its lot for a lot-costed row, its
+        /// FIFO costs to the layer it names), a PartTran is written and the row is marked posted.
+        /// </summary>
+        static int Post(DataRow row, CostAdjustmentDataSet ds)
+        {
+            DataRow part = ErpServer.Part(row["PartNum"].ToString());
+            DataRow reason = Reason(row);
+            if (reason == null)
+                throw new BLException("Enter a cost adjustment reason.");
+            string legalNumber = LegalNumber(row, ds);
+            foreach (string g in new[] { "Last", "Std" })
+                foreach (string p in parts)
+                    part[g + p + "UnitCost"] = row[g + p + "UnitCost"];
+            DataRow lot = row["LotNum"].ToString() == "" ? null : FindLot(row);
+            for (int i = 0; i < parts.Length; i++)
+            {
+                if (lot != null)
+                    lot[lotCosts[i]] = row["Avg" + parts[i] + "UnitCost"];
+                else
+                    part["Avg" + parts[i] + "UnitCost"] = row["Avg" + parts[i] + "UnitCost"];
+            }
+            DataRow layer = (bool)row["EnableFIFOCosts"] ? FindLayer(row) : null;
+            if (layer != null)
+                foreach (string p in fifoParts)
+                    layer[p + "Cost"] = row["FIFO" + p + "Cost"];
+
+            DataTable trans = ErpServer.Store.Tables["PartTran"];
+            int tranNum = trans.Rows.Cast<DataRow>().Select(t => (int)t["TranNum"]).DefaultIfEmpty(0).Max() + 1;
+            DataRow tran = trans.Rows.Add(tranNum, ErpServer.Company, row["PartNum"], row["LotNum"], "ADJ-CST", row["ReasonCode"],
+                row["Reference"], row["TranDocTypeID"], legalNumber, row["TransDate"] is DBNull ? DateTime.Today : row["TransDate"]);
+            for (int i = 0; i < parts.Length; i++)
+                tran[lotCosts[i]] = row["Avg" + parts[i] + "UnitCost"];
+
+            row["LegalNumber"] = legalNumber;
+            row["LegalNumberMessage"] = legalNumber == "" ? "" : "Legal number " + legalNumber + " has been assigned.";
+            row["ReasonCodeDesc"] = reason["Description"];
+            row["TransactionPosted"] = true;
+            row["RowMod"] = "";
+            foreach (DataColumn c in row.Table.Columns)
+                if (c.ColumnName.StartsWith("Orig"))
+                    row[c] = row[c.ColumnName.Substring(4)];
+            return tranNum;
+        }
+
+        /// <summary>
+        /// The row's legal number by its document type: none, the next automatic one (the type's
+        /// next number goes up), or the one the user entered (missing: refused).
+        /// </summary>
+        static string LegalNumber(DataRow row, CostAdjustmentDataSet ds)
+        {
+            DataRow type = DocType(row);
+            string numbering = type == null ? "" : type["LegalNumbering"].ToString();
+            if (numbering == "A")
+            {
+                int next = (int)type["NextNumber"];
+                type["NextNumber"] = next + 1;
+                return type["Prefix"].ToString() + next;
+            }
+            if (numbering != "M")
+                return "";
+            DataRow option = LegalNumberOption(ds, type);
+            if (option == null || option["LegalNumber"].ToString() == "")
+                throw new BLException("Enter the legal number for " + type["Description"] + ".");
+            return option["LegalNumber"].ToString();
+        }
+
+        static DataRow LegalNumberOption(CostAdjustmentDataSet ds, DataRow type)
+        {
+            return ds.LegalNumGenOpts.Rows.Cast<DataRow>().FirstOrDefault(o => string.Equals(o["TranDocTypeID"].ToString(), type["TranDocTypeID"].ToString(), StringComparison.OrdinalIgnoreCase));
+        }
+
+        static DataRow NewRow(CostAdjustmentDataSet ds, string rowMod)
+        {
+            DataRow row = ds.CostAdjustment.NewRow();
+            row["SysRowID"] = Guid.NewGuid();
+            row["Company"] = ErpServer.Company;
+            row["RowMod"] = rowMod;
+            row["TransDate"] = DateTime.Today;
+            row["TransactionPosted"] = false;
+            ds.CostAdjustment.Rows.Add(row);
+            return row;
+        }
+
+        /// <summary>Fills row with the part: its description, cost method, flags and current costs; clears the lot and FIFO fields.</summary>
+        static void FillPart(DataRow row, DataRow part)
+        {
+            string method = part["CostMethod"].ToString();
+            string name;
+            foreach (string c in new[] { "PartNum", "PartDescription", "CostMethod", "CostID", "TrackLots", "EnableFIFOLayers" })
+                row[c] = part[c];
+            row["CostMethodDisplay"] = methodNames.TryGetValue(method, out name) ? name : method;
+            row["EnableFIFOCosts"] = method == "F" || method == "O";
+            row["EnableLotCosts"] = method == "T" || method == "O";
+            row["LotNum"] = "";
+            foreach (DataColumn c in row.Table.Columns)
+                if (c.ColumnName.StartsWith("FIFO") || c.ColumnName.StartsWith("OrigFIFO"))
+                    row[c] = c.DataType == typeof(DateTime) ? DBNull.Value : c.DefaultValue;
+            foreach (string g in groups)
+            {
+                foreach (string p in parts)
+                    Put(row, g + p + "UnitCost", part[g + p + "UnitCost"]);
+                row[g + "TotUnitCost"] = Sum(row, parts.Select(p => g + p + "UnitCost"));
+            }
+        }
+
+        /// <summary>Sets a cost and its Orig copy.</summary>
+        static void Put(DataRow row, string column, object value)
+        {
+            row[column] = value;
+            row["Orig" + column] = value;
+        }
+
+        static decimal Sum(DataRow row, IEnumerable<string> columns)
+        {
+            return columns.Sum(c => row[c] is DBNull ? 0m : (decimal)row[c]);
+        }
+
+        /// <summary>The row the user works on: the first marked "A" or "U", else the first added or modified.</summary>
+        static DataRow EditedRow(CostAdjustmentDataSet ds)
+        {
+            DataRow[] rows = ds.CostAdjustment.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray();
+            DataRow row = rows.FirstOrDefault(r => r["RowMod"].ToString() == "A" || r["RowMod"].ToString() == "U")
+                ?? rows.FirstOrDefault(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified);
+            if (row == null)
+                throw new BLException("There is no cost adjustment being edited.");
+            return row;
+        }
+
+        static DataRow[] ChangedRows(CostAdjustmentDataSet ds)
+        {
+            return ds.CostAdjustment.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified).ToArray();
+        }
+
+        static DataRow Reason(DataRow row)
+        {
+            return ErpServer.Find("Reason", "ReasonCode = '{0}' AND ReasonType = 'M'", row["ReasonCode"]);
+        }
+
+        static DataRow DocType(DataRow row)
+        {
+            return ErpServer.Find("TranDocType", "TranDocTypeID = '{0}'", row["TranDocTypeID"]);
+        }
+
+        /// <summary>The stored lot the row names, for a lot-costed part (cost method T or O).</summary>
+        static DataRow FindLot(DataRow row)
+        {
+            if (!(bool)row["EnableLotCosts"])
+                return null;
+            return ErpServer.Find("PartLot", "PartNum = '{0}' AND LotNum = '{1}'", row["PartNum"], row["LotNum"]);
+        }
+
+        /// <summary>The stored FIFO layer (active or not) the row names by part, lot (cost method O only), cost ID, date and sequences.</summary>
+        static DataRow FindLayer(DataRow row)
+        {
+            if (row["FIFODate"] is DBNull)
+                return null;
+            DateTime date = ((DateTime)row["FIFODate"]).Date;
+            return ErpServer.Find("PartFIFOCost", "PartNum = '{0}' AND LotNum = '{1}' AND CostID = '{2}' AND FIFOSeq = {3} AND FIFOSubSeq = {4} AND FIFODate >= #{5:MM/dd/yyyy}# AND FIFODate < #{6:MM/dd/yyyy}#",
+                row["PartNum"], row["CostMethod"].ToString() == "O" ? row["LotNum"] : "", row["CostID"], row["FIFOSeq"], row["FIFOSubSeq"], date, date.AddDays(1));
+        }
     }
 
     public class PartImpl
     {
-        public DataSet GetByID(string partNum) { throw new NotImplementedException(); }
+        /// <summary>A data set holding a table "Part" with a copy of the part; an unknown part is refused.</summary>
+        public DataSet GetByID(string partNum)
+        {
+            DataRow part = ErpServer.Part(partNum);
+            DataTable table = part.Table.Clone();
+            table.ImportRow(part);
+            DataSet ds = new DataSet("PartDataSet");
+            ds.Tables.Add(table);
+            return ds;
+        }
+
         public DataTable GetList()
         {
             return ErpServer.List("Part");
