@@ -97,5 +97,19 @@ namespace Tests
                 f.Dispose();
             Form.Dispose();
         }
+
+        /// <summary>The current Cost row's value of column.</summary>
+        public object Cell(string column)
+        {
+            return Trans.CostView.dataView[Trans.CostView.Row][column];
+        }
+
+        /// <summary>Picks the row of the named combo whose value is value, as a user's pick does.</summary>
+        public void Pick(string comboName, string value)
+        {
+            Ice.Lib.Framework.EpiCombo combo = Find<Ice.Lib.Framework.EpiCombo>(comboName);
+            combo.SelectedIndex = combo.Items.Cast<System.Data.DataRowView>().ToList().FindIndex(r => Equals(r[combo.DBColumn], value));
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
+        }
     }
 }
