@@ -19,6 +19,9 @@ namespace Ice.Lib.Framework
         internal EpiDataView View;
         internal string Column;
 
+        /// <summary>How a value from the right-click menu is written; a combo also writes its description.</summary>
+        internal Func<object, bool> Writer;
+
         public EpiBinder(Control control)
         {
             this.control = control;
@@ -45,7 +48,7 @@ namespace Ice.Lib.Framework
                     object current = Value;
                     object result = h.Handler(control, current);
                     if (!Equals(Normalize(result), Normalize(current)))
-                        Write(result);
+                        (Writer ?? Write)(result);
                 });
             }
             control.ContextMenuStrip = menu;
@@ -86,6 +89,27 @@ namespace Ice.Lib.Framework
             {
                 Refreshing = false;
             }
+        }
+
+        /// <summary>Shows the current row's value in an editor, read-only where the binding is.</summary>
+        public void ShowIn(Infragistics.Win.UltraWinEditors.UltraTextEditor editor)
+        {
+            Refresh(delegate
+            {
+                editor.Value = Value;
+                editor.ReadOnly = ReadOnly;
+            });
+        }
+
+        /// <summary>Writes what the editor holds; text that stands for no value shows the row's value again.</summary>
+        public void WriteFrom(Infragistics.Win.UltraWinEditors.UltraTextEditor editor)
+        {
+            if (editor.ReadOnly)
+                return;
+            if (editor.Value != null || editor.Text.Trim() == "")
+                Write(editor.Value);
+            else
+                ShowIn(editor);
         }
 
         /// <summary>Writes value into the current row; false when it was rejected.</summary>

@@ -27,6 +27,7 @@ namespace Ice.Lib.Framework
         public EpiCombo()
         {
             Binder = new EpiBinder(this);
+            Binder.Writer = WriteValue;
         }
 
         public string EpiBinding { get; set; }
@@ -159,12 +160,19 @@ namespace Ice.Lib.Framework
         protected override void OnSelectionChangeCommitted(EventArgs e)
         {
             base.OnSelectionChangeCommitted(e);
-            if (SelectedIndex < 0 || filtered == null)
-                return;
-            DataRowView picked = filtered[SelectedIndex];
-            string description = DisplayColumn != DBColumn ? Convert.ToString(picked[DisplayColumn]) : null;
-            if (Binder.Write(picked[DBColumn]) && DescColumnName != null && Binder.Row != null && Binder.Row.Table.Columns.Contains(DescColumnName))
-                Binder.Row[DescColumnName] = description;
+            if (SelectedIndex >= 0 && filtered != null && !Binder.Refreshing)
+                WriteValue(filtered[SelectedIndex][DBColumn]);
+        }
+
+        /// <summary>Writes value to the bound column and the description of its list row to DescColumnName.</summary>
+        bool WriteValue(object value)
+        {
+            DataRow picked = list == null ? null : list.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Convert.ToString(r[DBColumn]), Convert.ToString(value), StringComparison.OrdinalIgnoreCase));
+            if (!Binder.Write(value))
+                return false;
+            if (picked != null && DescColumnName != null && Binder.Row != null && Binder.Row.Table.Columns.Contains(DescColumnName))
+                Binder.Row[DescColumnName] = picked[DisplayColumn];
+            return true;
         }
     }
 

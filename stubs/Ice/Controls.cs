@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace Ice.Lib.Framework
 {
-    public class EpiTextBox : UltraTextEditor, IEpiBoundControl
+    public class EpiTextBox : UltraTextEditor, IEpiBoundControl, IEpiEditor
     {
         internal readonly EpiBinder Binder;
 
@@ -29,22 +29,23 @@ namespace Ice.Lib.Framework
 
         void IEpiBoundControl.RefreshBinding()
         {
-            Binder.Refresh(delegate
-            {
-                Text = Convert.ToString(Binder.Value);
-                ReadOnly = Binder.ReadOnly;
-            });
+            Binder.ShowIn(this);
+        }
+
+        void IEpiEditor.CommitEdit()
+        {
+            OnValidating(new CancelEventArgs());
         }
 
         protected override void OnValidating(CancelEventArgs e)
         {
             base.OnValidating(e);
-            if (!e.Cancel && !ReadOnly)
-                Binder.Write(Text);
+            if (!e.Cancel)
+                Binder.WriteFrom(this);
         }
     }
 
-    public class EpiCurrencyEditor : UltraCurrencyEditor, IEpiBoundControl
+    public class EpiCurrencyEditor : UltraCurrencyEditor, IEpiBoundControl, IEpiEditor
     {
         internal readonly EpiBinder Binder;
 
@@ -65,26 +66,23 @@ namespace Ice.Lib.Framework
 
         void IEpiBoundControl.RefreshBinding()
         {
-            Binder.Refresh(delegate
-            {
-                Value = Binder.Value;
-                ReadOnly = Binder.ReadOnly;
-            });
+            Binder.ShowIn(this);
+        }
+
+        void IEpiEditor.CommitEdit()
+        {
+            OnValidating(new CancelEventArgs());
         }
 
         protected override void OnValidating(CancelEventArgs e)
         {
             base.OnValidating(e);
-            if (e.Cancel || ReadOnly)
-                return;
-            if (Value != null || Text.Trim() == "")
-                Binder.Write(Value);
-            else
-                ((IEpiBoundControl)this).RefreshBinding();
+            if (!e.Cancel)
+                Binder.WriteFrom(this);
         }
     }
 
-    public class EpiDateTimeEditor : UltraDateTimeEditor, IEpiBoundControl
+    public class EpiDateTimeEditor : UltraDateTimeEditor, IEpiBoundControl, IEpiEditor
     {
         internal readonly EpiBinder Binder;
 
@@ -105,22 +103,19 @@ namespace Ice.Lib.Framework
 
         void IEpiBoundControl.RefreshBinding()
         {
-            Binder.Refresh(delegate
-            {
-                Value = Binder.Value;
-                ReadOnly = Binder.ReadOnly;
-            });
+            Binder.ShowIn(this);
+        }
+
+        void IEpiEditor.CommitEdit()
+        {
+            OnValidating(new CancelEventArgs());
         }
 
         protected override void OnValidating(CancelEventArgs e)
         {
             base.OnValidating(e);
-            if (e.Cancel || ReadOnly)
-                return;
-            if (Value != null || Text.Trim() == "")
-                Binder.Write(Value);
-            else
-                ((IEpiBoundControl)this).RefreshBinding();
+            if (!e.Cancel)
+                Binder.WriteFrom(this);
         }
     }
 

@@ -153,6 +153,12 @@ namespace Ice.Lib.Framework
         void RefreshBinding();
     }
 
+    /// <summary>An editor whose typed text is written when it loses the focus.</summary>
+    internal interface IEpiEditor
+    {
+        void CommitEdit();
+    }
+
     /// <summary>
     /// A DataView with a current row. Notify moves the current row, re-applies the row rules and
     /// refreshes the bound controls; a move made by the user first raises EpiRowChanging, which a

@@ -148,7 +148,11 @@ namespace Ice.Lib.Framework
         void ToolClicked(string key)
         {
             // The field being edited is written to its row first, as when it loses the focus.
-            Validate();
+            Control focused = ActiveControl;
+            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null)
+                focused = ((ContainerControl)focused).ActiveControl;
+            if (focused is IEpiEditor)
+                ((IEpiEditor)focused).CommitEdit();
             switch (key)
             {
                 case "NewTool": OnClickNew(); break;

@@ -11,6 +11,13 @@ namespace Infragistics.Win.UltraWinEditors
     {
         public Appearance Appearance { get; set; }
 
+        /// <summary>The value the text stands for; null when the text is empty or cannot be read.</summary>
+        public virtual object Value
+        {
+            get { return Text == "" ? null : Text; }
+            set { Text = Convert.ToString(value); }
+        }
+
         public void BeginInit() { }
 
         public void EndInit() { }
@@ -29,8 +36,7 @@ namespace Infragistics.Win.UltraWinEditors
             TextAlign = HorizontalAlignment.Right;
         }
 
-        /// <summary>The amount typed, or null when the box is empty or holds no number.</summary>
-        public object Value
+        public override object Value
         {
             get
             {
@@ -54,7 +60,7 @@ namespace Infragistics.Win.UltraWinEditors
             set { Value = value; }
         }
 
-        public object Value
+        public override object Value
         {
             get
             {
