@@ -96,9 +96,9 @@ namespace Ice.Lib.Searches
             };
             grid.DataBindingComplete += delegate { ShowColumns(); };
             grid.CellDoubleClick += delegate { DialogResult = DialogResult.OK; };
-            Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Anchor = AnchorStyles.Right | AnchorStyles.Top, Location = new Point(340, 6) };
-            Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Anchor = AnchorStyles.Right | AnchorStyles.Top, Location = new Point(420, 6) };
-            Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 36 };
+            Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Right };
+            Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Dock = DockStyle.Right };
+            Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 34, Padding = new Padding(6) };
             buttons.Controls.Add(ok);
             buttons.Controls.Add(cancel);
             Controls.Add(grid);
