@@ -4,6 +4,7 @@ set -e
 cd "$(dirname "$0")"
 dotnet build CostAdjustmentEntry.slnx -c Release -nologo -v q
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
+rm -f tests/bin/results.xml
 set +e
 xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/Release/net48/Tests.dll -noshadow -xml tests/bin/results.xml
 status=$?
