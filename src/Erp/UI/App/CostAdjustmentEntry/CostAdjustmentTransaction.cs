@@ -1327,9 +1327,10 @@ namespace Erp.UI.App.CostAdjustmentEntry
                 doneView.dataView.Table.Rows.Add(newDoneRow);
                 newDoneRow.Delete();
             }
-            // Delete the previously entered row
-            DataRow doneRow = doneView.dataView.Table.Rows[didx];
-            doneRow.Delete();
+            // Delete the done rows of the previously entered row
+            foreach (DataRow doneRow in new ArrayList(doneView.dataView.Table.Rows))
+                if (ppk == doneRow["ParentRowIdent"].ToString())
+                    doneRow.Delete();
             DataRow isDeleted = CostView.dataView.Table.Rows[didx];
             isDeleted.Delete();
             // AcceptChanges makes the deletions final, so the rows leave the table instead of
