@@ -111,5 +111,26 @@ namespace Tests
             combo.SelectedIndex = combo.Items.Cast<System.Data.DataRowView>().ToList().FindIndex(r => Equals(r[combo.DBColumn], value));
             typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
         }
+
+        /// <summary>In a search dialog: picks the row whose column holds value and clicks OK.</summary>
+        public static void PickRow(Form dialog, string column, string value)
+        {
+            DataGridView grid = dialog.Controls.OfType<DataGridView>().Single();
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Equals(((System.Data.DataRowView)r.DataBoundItem)[column], value));
+            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            ((Button)dialog.AcceptButton).PerformClick();
+        }
+
+        /// <summary>Clicks a button of the screen.</summary>
+        public static void Click(Control button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Presses key in control, as the keyboard does.</summary>
+        public static void Press(Control control, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
     }
 }
