@@ -383,5 +383,22 @@ namespace Tests
                 Assert.True(screen.Tool("PrintVoucher").Enabled);
             }
         }
+
+        [Fact]
+        public void LotButtonOfAPostedLotCostedRowIsDisabled()
+        {
+            using (Screen screen = new Screen())
+            {
+                screen.Type("txtPart", "LOT-500");
+                Assert.True(screen.Find<EpiButton>("btnLot").Enabled);
+                screen.Pick("cmbReason", "REVAL");
+                screen.Click("SaveTool");
+                Assert.False(screen.Find<EpiButton>("btnLot").Enabled);
+
+                screen.Click("NewTool");
+                screen.Type("txtPart", "LOT-500");
+                Assert.True(screen.Find<EpiButton>("btnLot").Enabled);
+            }
+        }
     }
 }

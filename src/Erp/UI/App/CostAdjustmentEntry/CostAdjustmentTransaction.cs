@@ -375,7 +375,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
 			postedActions.Add(RuleAction.AddControlSettings(this, "Cost.FIFOMtlBurCost", SettingStyle.ReadOnly));
 			postedActions.Add(RuleAction.AddControlSettings(this, "Cost.FIFODate", SettingStyle.ReadOnly));
 			postedActions.Add(RuleAction.AddControlSettings(this, "Cost.FIFOSeq", SettingStyle.ReadOnly));
-			postedActions.Add(RuleAction.AddControlSettings(this, "Cost.btnLot", SettingStyle.ReadOnly));
+			postedActions.Add(RuleAction.AddControlSettings(this, "Cost.LotBtn", SettingStyle.ReadOnly));
 			postedActions.Add(RuleAction.AddControlSettings(this, "Cost.btnFIFO", SettingStyle.ReadOnly));
 			postedActions.Add(RuleAction.AddControlSettings(this, "Cost.FIFOSubSeq", SettingStyle.ReadOnly));
 			postedActions.Add(RuleAction.AddControlSettings(this, "Cost.FIFOAvgMtlUnitCost", SettingStyle.ReadOnly));
