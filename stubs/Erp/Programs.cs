@@ -18,8 +18,8 @@ namespace Erp.UI.App.LegalNumberPromptEntry
             for (int i = 0; i < boxes.Length; i++)
             {
                 DataRow row = legalNumGenOpts.Rows[i];
-                prompt.Controls.Add(new Label { Text = row["Description"] + " " + row["Prefix"], Location = new Point(10, 14 + 28 * i), Width = 170 });
-                boxes[i] = new TextBox { Name = "LegalNumber" + i, Location = new Point(185, 10 + 28 * i), Width = 160, Text = Convert.ToString(row["LegalNumber"]) };
+                prompt.Controls.Add(new Label { Text = row["Description"] + " (" + row["Prefix"] + ")", Location = new Point(10, 14 + 28 * i), Width = 230 });
+                boxes[i] = new TextBox { Name = "LegalNumber" + i, Location = new Point(245, 10 + 28 * i), Width = 110, Text = Convert.ToString(row["LegalNumber"]) };
                 prompt.Controls.Add(boxes[i]);
             }
             Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(185, 20 + 28 * boxes.Length) };
@@ -39,7 +39,7 @@ namespace Erp.UI.App.LegalNumberPromptEntry
 
 namespace Erp.UI.App.TransactionLogEntry
 {
-    public enum Mode { Match, Review }
+    public enum Mode { Match }
 
     public static class TransactionLogArgs
     {

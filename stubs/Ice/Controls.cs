@@ -1,6 +1,7 @@
 // Stand-in for the client framework's bound controls (Ice.Lib.Framework Epi* controls) on the Infragistics stand-ins.
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -45,77 +46,53 @@ namespace Ice.Lib.Framework
         }
     }
 
-    public class EpiCurrencyEditor : UltraCurrencyEditor, IEpiBoundControl, IEpiEditor
+    /// <summary>A text box that shows and parses a decimal amount.</summary>
+    public class EpiCurrencyEditor : EpiTextBox
     {
-        internal readonly EpiBinder Binder;
+        public bool AlwaysInEditMode { get; set; }
+        public string MaskInput { get; set; }
+        public decimal MinValue { get; set; }
+        public char PromptChar { get; set; }
 
         public EpiCurrencyEditor()
         {
-            Binder = new EpiBinder(this);
+            TextAlign = HorizontalAlignment.Right;
         }
 
-        public string EpiBinding { get; set; }
-        public string DBColumn { get; set; }
-        public string EpiGuid { get; set; }
-        public string EpiLabel { get; set; }
-
-        void IEpiBoundControl.Bind(EpiTransaction trans, EpiDataView view, string column)
+        public override object Value
         {
-            Binder.Bind(this, trans, view, column);
-        }
-
-        void IEpiBoundControl.RefreshBinding()
-        {
-            Binder.ShowIn(this);
-        }
-
-        void IEpiEditor.CommitEdit()
-        {
-            OnValidating(new CancelEventArgs());
-        }
-
-        protected override void OnValidating(CancelEventArgs e)
-        {
-            base.OnValidating(e);
-            if (!e.Cancel)
-                Binder.WriteFrom(this);
+            get
+            {
+                decimal d;
+                if (decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out d))
+                    return d;
+                return null;
+            }
+            set { Text = value == null || value is DBNull ? "" : Convert.ToDecimal(value).ToString("#,0.00###", CultureInfo.CurrentCulture); }
         }
     }
 
-    public class EpiDateTimeEditor : UltraDateTimeEditor, IEpiBoundControl, IEpiEditor
+    /// <summary>A text box that shows and parses a short date; empty means no date.</summary>
+    public class EpiDateTimeEditor : EpiTextBox
     {
-        internal readonly EpiBinder Binder;
+        public Infragistics.Win.UltraWinMaskedEdit.AutoFillDate AutoFillDate { get; set; }
 
-        public EpiDateTimeEditor()
+        public DateTime DateTime
         {
-            Binder = new EpiBinder(this);
+            get { return Value is DateTime ? (DateTime)Value : DateTime.MinValue; }
+            set { Value = value; }
         }
 
-        public string EpiBinding { get; set; }
-        public string DBColumn { get; set; }
-        public string EpiGuid { get; set; }
-        public string EpiLabel { get; set; }
-
-        void IEpiBoundControl.Bind(EpiTransaction trans, EpiDataView view, string column)
+        public override object Value
         {
-            Binder.Bind(this, trans, view, column);
-        }
-
-        void IEpiBoundControl.RefreshBinding()
-        {
-            Binder.ShowIn(this);
-        }
-
-        void IEpiEditor.CommitEdit()
-        {
-            OnValidating(new CancelEventArgs());
-        }
-
-        protected override void OnValidating(CancelEventArgs e)
-        {
-            base.OnValidating(e);
-            if (!e.Cancel)
-                Binder.WriteFrom(this);
+            get
+            {
+                DateTime d;
+                if (DateTime.TryParse(Text, CultureInfo.CurrentCulture, DateTimeStyles.None, out d))
+                    return d.Date;
+                return null;
+            }
+            set { Text = value is DateTime ? ((DateTime)value).ToString("d", CultureInfo.CurrentCulture) : ""; }
         }
     }
 

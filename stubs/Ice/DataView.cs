@@ -12,30 +12,10 @@ namespace Ice.Lib.Framework
 
     public class EpiRowChangingArgs
     {
-        internal EpiRowChangingArgs(EpiDataView view, int currentRow, int proposedRow)
-        {
-            View = view;
-            CurrentRow = currentRow;
-            ProposedRow = proposedRow;
-        }
-
-        public EpiDataView View { get; private set; }
-        public int CurrentRow { get; private set; }
-        public int ProposedRow { get; private set; }
     }
 
     public class EpiRowChangedArgs
     {
-        internal EpiRowChangedArgs(EpiDataView view, int lastRow, int currentRow)
-        {
-            View = view;
-            LastRow = lastRow;
-            CurrentRow = currentRow;
-        }
-
-        public EpiDataView View { get; private set; }
-        public int LastRow { get; private set; }
-        public int CurrentRow { get; private set; }
     }
 
     public class EpiNotifyArgs : EventArgs
@@ -68,14 +48,6 @@ namespace Ice.Lib.Framework
 
     public class RowRuleDelegateArgs
     {
-        internal RowRuleDelegateArgs(EpiDataView view, object arg)
-        {
-            View = view;
-            Arg = arg;
-        }
-
-        public EpiDataView View { get; private set; }
-        public object Arg { get; private set; }
     }
 
     public delegate bool RowRuleConditionDelegate2(RowRuleDelegateArgs args);
@@ -137,7 +109,7 @@ namespace Ice.Lib.Framework
         internal bool Holds(EpiDataView view)
         {
             if (conditionDelegate != null)
-                return conditionDelegate(new RowRuleDelegateArgs(view, value));
+                return conditionDelegate(new RowRuleDelegateArgs());
             DataRow row = view.CurrentDataRow;
             if (row == null || !row.Table.Columns.Contains(column))
                 return false;
@@ -236,7 +208,7 @@ namespace Ice.Lib.Framework
             try
             {
                 if (EpiRowChanging != null)
-                    EpiRowChanging(new EpiRowChangingArgs(this, row, newRow));
+                    EpiRowChanging(new EpiRowChangingArgs());
             }
             catch (Exception ex)
             {
@@ -245,10 +217,9 @@ namespace Ice.Lib.Framework
                 RefreshControls();
                 return false;
             }
-            int last = row;
             Notify(new EpiNotifyArgs(this, newRow, EpiTransaction.NotifyType.Initialize));
             if (EpiRowChanged != null)
-                EpiRowChanged(new EpiRowChangedArgs(this, last, newRow));
+                EpiRowChanged(new EpiRowChangedArgs());
             return true;
         }
 
@@ -274,7 +245,7 @@ namespace Ice.Lib.Framework
             rules.Add(rule);
         }
 
-        /// <summary>Marks the current row as changed by the user; the bound controls are refreshed on the next notify.</summary>
+        /// <summary>Tells the host the user changed the current row; this host reads the rows' state itself, so there is nothing to do.</summary>
         public void EpiDataChanged()
         {
         }

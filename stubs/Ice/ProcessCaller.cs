@@ -51,7 +51,9 @@ namespace Ice.Lib.Framework
             foreach (PropertyInfo p in options.GetType().GetProperties().Where(p => p.DeclaringType != typeof(LaunchFormOptions)))
                 text.AppendLine(p.Name + ": " + p.GetValue(options, null));
             Form window = new Form { Text = program, Size = new Size(420, 220), StartPosition = FormStartPosition.CenterScreen };
-            window.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, Text = text.ToString() });
+            TextBox shown = new TextBox { Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, Text = text.ToString() };
+            window.Controls.Add(shown);
+            window.Shown += delegate { shown.Select(0, 0); };
             if (options.IsModal)
                 window.ShowDialog();
             else

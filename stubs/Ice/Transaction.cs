@@ -15,8 +15,6 @@ namespace Ice.Lib.Framework
     public class UIException : Exception
     {
         public UIException() { }
-
-        public UIException(string message) : base(message) { }
     }
 
     public sealed class StatusDisposer : IDisposable
@@ -80,15 +78,12 @@ namespace Ice.Lib.Framework
 
         public EpiTransaction(object sender)
         {
-            Sender = sender;
         }
 
-        public object Sender { get; private set; }
         public string Name { get; set; }
         public EpiBaseAdapter PrimaryAdapter { get; set; }
         public UltraStatusPanel StatusPanel { get; set; }
         public bool ViewChangeAsRowChange { get; set; }
-        public TransactionEvent CurrentEvent { get; private set; }
 
         /// <summary>True when the user chose to discard changes in a save prompt; this host never prompts.</summary>
         public bool DialogReject { get; set; }
@@ -119,9 +114,9 @@ namespace Ice.Lib.Framework
         public bool ConfirmUpdate(bool ask) { return true; }
         public bool ConfirmDelete(bool ask) { return true; }
 
+        /// <summary>Tells the host which action runs; this host acts the same in every one.</summary>
         public void SetCurrentEvent(TransactionEvent e)
         {
-            CurrentEvent = e;
         }
 
         public void PushStatusText(string text, bool showProgress)

@@ -157,11 +157,9 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridRow(DataGridViewRow row)
         {
             Cells = new CellsCollection(row);
-            Index = row.Index;
         }
 
         public CellsCollection Cells { get; private set; }
-        public int Index { get; private set; }
     }
 
     public class BeforeRowInsertEventArgs : CancelEventArgs
@@ -172,12 +170,6 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class BeforeRowsDeletedEventArgs : CancelEventArgs
     {
-        public BeforeRowsDeletedEventArgs(UltraGridRow[] rows)
-        {
-            Rows = rows;
-        }
-
-        public UltraGridRow[] Rows { get; private set; }
     }
 
     public delegate void BeforeRowsDeletedEventHandler(object sender, BeforeRowsDeletedEventArgs e);
@@ -232,7 +224,7 @@ namespace Infragistics.Win.UltraWinGrid
             else if (e.KeyCode == Keys.Delete && !IsCurrentCellInEditMode && SelectedRows.Count > 0)
             {
                 e.Handled = true;
-                BeforeRowsDeletedEventArgs args = new BeforeRowsDeletedEventArgs(SelectedRows.Cast<DataGridViewRow>().Select(r => new UltraGridRow(r)).ToArray());
+                BeforeRowsDeletedEventArgs args = new BeforeRowsDeletedEventArgs();
                 if (BeforeRowsDeleted != null)
                     BeforeRowsDeleted(this, args);
                 if (!args.Cancel)
