@@ -58,7 +58,6 @@ namespace Ice.Lib.Framework
     public class EpiBaseForm : Form
     {
         readonly EpiTransaction oTrans;
-        UltraToolbarsManager toolbars;
 
         public EpiBaseForm()
         {
@@ -124,7 +123,7 @@ namespace Ice.Lib.Framework
         /// <summary>Adds the host's Refresh and Clear tools, shows hidden menus that hold tools, and routes the clicks.</summary>
         void SetupToolbars()
         {
-            toolbars = Controls.OfType<UltraToolbarsDockArea>().Select(a => a.ToolbarsManager).FirstOrDefault(m => m != null);
+            UltraToolbarsManager toolbars = Controls.OfType<UltraToolbarsDockArea>().Select(a => a.ToolbarsManager).FirstOrDefault(m => m != null);
             if (toolbars == null)
                 return;
             PopupMenuTool editMenu = toolbars.Tools["EditMenu"] as PopupMenuTool;
