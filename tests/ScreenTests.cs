@@ -400,5 +400,21 @@ namespace Tests
                 Assert.True(screen.Find<EpiButton>("btnLot").Enabled);
             }
         }
+
+        [Fact]
+        public void ToolbarActionTakesTheValueStillBeingTyped()
+        {
+            using (Screen screen = new Screen())
+            {
+                screen.Type("txtPart", "AVG-100");
+                screen.Pick("cmbReason", "REVAL");
+                EpiCurrencyEditor cost = screen.Find<EpiCurrencyEditor>("nbrMtlAvg");
+                screen.Form.ActiveControl = cost;
+                cost.Text = "12";
+                screen.Click("SaveTool");
+
+                Assert.Equal(12m, ErpServer.Store.Tables["Part"].Rows.Find("AVG-100")["AvgMtlUnitCost"]);
+            }
+        }
     }
 }
