@@ -208,10 +208,7 @@ namespace Ice.Lib.Framework
 
         void IEpiBoundControl.Bind(EpiTransaction trans, EpiDataView view, string column)
         {
-            binder.Trans = trans;
-            binder.View = view;
-            binder.Column = column;
-            view.BoundControls.Add(this);
+            binder.Bind(this, trans, view, column);
         }
 
         void IEpiBoundControl.RefreshBinding()

@@ -180,6 +180,12 @@ namespace Ice.Lib.Framework
             get { return HasRow ? dataView[row].Row : null; }
         }
 
+        /// <summary>The current row, or the first row when the current one is not in the view.</summary>
+        internal int RowOrFirst
+        {
+            get { return HasRow ? row : (dataView.Count > 0 ? 0 : -1); }
+        }
+
         internal EpiDataView ParentView { get { return parent; } }
         internal string ParentColumn { get { return parentColumn; } }
         internal string ChildColumn { get { return childColumn; } }
@@ -195,8 +201,7 @@ namespace Ice.Lib.Framework
             foreach (EpiDataView child in children)
             {
                 child.FilterByParent();
-                int childRow = child.row >= 0 && child.row < child.dataView.Count ? child.row : (child.dataView.Count > 0 ? 0 : -1);
-                child.Notify(new EpiNotifyArgs(args.Sender, childRow, args.NotifyType));
+                child.Notify(new EpiNotifyArgs(args.Sender, child.RowOrFirst, args.NotifyType));
             }
         }
 

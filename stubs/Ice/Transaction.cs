@@ -154,8 +154,7 @@ namespace Ice.Lib.Framework
         /// <summary>Notifies every view; the given view, freshly loaded, moves onto a row when it is not on one.</summary>
         public void NotifyAll(NotifyType type, EpiDataView view)
         {
-            int row = view.Row >= 0 && view.Row < view.dataView.Count ? view.Row : (view.dataView.Count > 0 ? 0 : -1);
-            view.Notify(new EpiNotifyArgs(this, row, type));
+            view.Notify(new EpiNotifyArgs(this, view.RowOrFirst, type));
             foreach (var v in views.ToList().Where(v => v.Value != view))
                 v.Value.Notify(new EpiNotifyArgs(this, v.Value.Row, type));
         }
