@@ -1,6 +1,5 @@
 // Stand-in for the Infragistics dock manager (UltraWinDock): lays out the designer's docking areas and shows tab groups as tabs.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -53,20 +52,8 @@ namespace Infragistics.Win.UltraWinDock
         }
     }
 
-    public class DockablePanesCollection : IEnumerable<DockablePaneBase>
+    public class DockablePanesCollection : Infragistics.Shared.SubObjectsCollection<DockablePaneBase>
     {
-        readonly List<DockablePaneBase> panes = new List<DockablePaneBase>();
-
-        public int Count { get { return panes.Count; } }
-
-        public void AddRange(DockablePaneBase[] items)
-        {
-            panes.AddRange(items);
-        }
-
-        public IEnumerator<DockablePaneBase> GetEnumerator() { return panes.GetEnumerator(); }
-
-        IEnumerator IEnumerable.GetEnumerator() { return panes.GetEnumerator(); }
     }
 
     public class DockAreaPane : DockablePaneBase
@@ -90,23 +77,8 @@ namespace Infragistics.Win.UltraWinDock
         }
     }
 
-    public class DockAreasCollection : IEnumerable<DockAreaPane>
+    public class DockAreasCollection : Infragistics.Shared.SubObjectsCollection<DockAreaPane>
     {
-        readonly List<DockAreaPane> areas = new List<DockAreaPane>();
-
-        public DockAreaPane this[int index]
-        {
-            get { return areas[index]; }
-        }
-
-        public void AddRange(DockAreaPane[] items)
-        {
-            areas.AddRange(items);
-        }
-
-        public IEnumerator<DockAreaPane> GetEnumerator() { return areas.GetEnumerator(); }
-
-        IEnumerator IEnumerable.GetEnumerator() { return areas.GetEnumerator(); }
     }
 
     /// <summary>

@@ -1,6 +1,5 @@
 // Stand-in for the Infragistics grid and combo (UltraWinGrid), built on DataGridView and ComboBox.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -41,23 +40,17 @@ namespace Infragistics.Win.UltraWinGrid
         public object ValueList { get; set; }
     }
 
-    public class ColumnsCollection : IEnumerable<UltraGridColumn>
+    public class ColumnsCollection : Infragistics.Shared.SubObjectsCollection<UltraGridColumn>
     {
-        readonly List<UltraGridColumn> columns = new List<UltraGridColumn>();
-
         public UltraGridColumn this[string key]
         {
-            get { return columns.FirstOrDefault(c => c.Key == key); }
+            get { return Items.FirstOrDefault(c => c.Key == key); }
         }
 
         public void AddRange(object[] items)
         {
-            columns.AddRange(items.Cast<UltraGridColumn>());
+            base.AddRange(items.Cast<UltraGridColumn>().ToArray());
         }
-
-        public IEnumerator<UltraGridColumn> GetEnumerator() { return columns.GetEnumerator(); }
-
-        IEnumerator IEnumerable.GetEnumerator() { return columns.GetEnumerator(); }
     }
 
     public class UltraGridOverride
@@ -82,23 +75,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridOverride Override { get; private set; }
     }
 
-    public class BandsCollection : IEnumerable<UltraGridBand>
+    public class BandsCollection : Infragistics.Shared.SubObjectsCollection<UltraGridBand>
     {
-        readonly List<UltraGridBand> bands = new List<UltraGridBand>();
-
-        public UltraGridBand this[int index]
-        {
-            get { return bands[index]; }
-        }
-
-        public void Add(UltraGridBand band)
-        {
-            bands.Add(band);
-        }
-
-        public IEnumerator<UltraGridBand> GetEnumerator() { return bands.GetEnumerator(); }
-
-        IEnumerator IEnumerable.GetEnumerator() { return bands.GetEnumerator(); }
     }
 
     public class UltraGridLayout
@@ -236,7 +214,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         void ApplyLayout()
         {
-            if (DisplayLayout.Bands.Count() == 0)
+            if (DisplayLayout.Bands.Count == 0)
                 return;
             UltraGridBand band = DisplayLayout.Bands[0];
             ColumnHeadersVisible = band.Columns.Any() || band.ColHeadersVisible;

@@ -1,4 +1,6 @@
 // Stand-in for the shared Infragistics types (Infragistics.Shared, Infragistics.Win) the designers set.
+using System.Collections;
+using System.Collections.Generic;
 using System.Drawing;
 
 namespace Infragistics.Shared
@@ -6,6 +8,33 @@ namespace Infragistics.Shared
     public class SubObjectBase
     {
         public string ForceApplyResources { get; set; }
+    }
+
+    /// <summary>The list behind the tools, toolbars, panes, bands and columns collections the designers fill.</summary>
+    public class SubObjectsCollection<T> : IEnumerable<T>
+    {
+        protected readonly List<T> Items = new List<T>();
+
+        public T this[int index]
+        {
+            get { return Items[index]; }
+        }
+
+        public int Count { get { return Items.Count; } }
+
+        public void Add(T item)
+        {
+            Items.Add(item);
+        }
+
+        public void AddRange(T[] items)
+        {
+            Items.AddRange(items);
+        }
+
+        public IEnumerator<T> GetEnumerator() { return Items.GetEnumerator(); }
+
+        IEnumerator IEnumerable.GetEnumerator() { return Items.GetEnumerator(); }
     }
 }
 

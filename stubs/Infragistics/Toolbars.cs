@@ -1,6 +1,5 @@
 // Stand-in for the Infragistics toolbars manager (UltraWinToolbars): draws its menu bar and toolbars as a MenuStrip and ToolStrips.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -113,30 +112,12 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolsCollection Tools { get; private set; }
     }
 
-    public class ToolsCollection : IEnumerable<ToolBase>
+    public class ToolsCollection : Infragistics.Shared.SubObjectsCollection<ToolBase>
     {
-        readonly List<ToolBase> tools = new List<ToolBase>();
-
         public ToolBase this[string key]
         {
-            get { return tools.FirstOrDefault(t => t.Key == key); }
+            get { return Items.FirstOrDefault(t => t.Key == key); }
         }
-
-        public int Count { get { return tools.Count; } }
-
-        public void Add(ToolBase tool)
-        {
-            tools.Add(tool);
-        }
-
-        public void AddRange(ToolBase[] items)
-        {
-            tools.AddRange(items);
-        }
-
-        public IEnumerator<ToolBase> GetEnumerator() { return tools.GetEnumerator(); }
-
-        IEnumerator IEnumerable.GetEnumerator() { return tools.GetEnumerator(); }
     }
 
     public class RootToolsCollection : ToolsCollection
@@ -159,23 +140,12 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolsCollection NonInheritedTools { get; private set; }
     }
 
-    public class ToolbarsCollection : IEnumerable<UltraToolbar>
+    public class ToolbarsCollection : Infragistics.Shared.SubObjectsCollection<UltraToolbar>
     {
-        readonly List<UltraToolbar> toolbars = new List<UltraToolbar>();
-
         public UltraToolbar this[string key]
         {
-            get { return toolbars.FirstOrDefault(t => t.Key == key); }
+            get { return Items.FirstOrDefault(t => t.Key == key); }
         }
-
-        public void AddRange(UltraToolbar[] items)
-        {
-            toolbars.AddRange(items);
-        }
-
-        public IEnumerator<UltraToolbar> GetEnumerator() { return toolbars.GetEnumerator(); }
-
-        IEnumerator IEnumerable.GetEnumerator() { return toolbars.GetEnumerator(); }
     }
 
     public class ToolClickEventArgs : EventArgs
