@@ -56,17 +56,20 @@ namespace Tests
         /// <summary>Clicks the toolbar button or menu item of the tool key.</summary>
         public void Click(string toolKey)
         {
-            ToolStripItem item = Form.Controls.Find("_SonomaForm_Toolbars_Dock_Area_Top", false)[0].Controls.Cast<Control>()
-                .SelectMany(c => c is ToolStrip ? new[] { (ToolStrip)c } : c.Controls.OfType<ToolStrip>().ToArray())
-                .SelectMany(s => Items(s.Items)).First(i => i.Name == toolKey && i.Available);
-            item.PerformClick();
+            Tools().First(i => i.Name == toolKey && i.Available).PerformClick();
         }
 
         public ToolStripItem Tool(string toolKey)
         {
+            return Tools().First(i => i.Name == toolKey);
+        }
+
+        /// <summary>Every menu item and toolbar button of the window.</summary>
+        ToolStripItem[] Tools()
+        {
             return Form.Controls.Find("_SonomaForm_Toolbars_Dock_Area_Top", false)[0].Controls.Cast<Control>()
                 .SelectMany(c => c is ToolStrip ? new[] { (ToolStrip)c } : c.Controls.OfType<ToolStrip>().ToArray())
-                .SelectMany(s => Items(s.Items)).First(i => i.Name == toolKey);
+                .SelectMany(s => Items(s.Items)).ToArray();
         }
 
         static ToolStripItem[] Items(ToolStripItemCollection items)
@@ -108,7 +111,13 @@ namespace Tests
         public void Pick(string comboName, string value)
         {
             Ice.Lib.Framework.EpiCombo combo = Find<Ice.Lib.Framework.EpiCombo>(comboName);
-            combo.SelectedIndex = combo.Items.Cast<System.Data.DataRowView>().ToList().FindIndex(r => Equals(r[combo.DBColumn], value));
+            Pick(combo, combo.Items.Cast<System.Data.DataRowView>().ToList().FindIndex(r => Equals(r[combo.DBColumn], value)));
+        }
+
+        /// <summary>Picks the item at index of a combo, as a user's pick does.</summary>
+        public static void Pick(ComboBox combo, int index)
+        {
+            combo.SelectedIndex = index;
             typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
         }
 

@@ -25,9 +25,14 @@ namespace Tests
             screen.Pick("cmbReason", "REVAL");
         }
 
+        static EpiTreeView Tree(Screen screen)
+        {
+            return screen.Find<EpiTreeViewPanel>("epiTreeViewPanel1").EpiTreeView;
+        }
+
         static string[] TreeNodes(Screen screen)
         {
-            return screen.Find<EpiTreeViewPanel>("epiTreeViewPanel1").EpiTreeView.Nodes.Cast<TreeNode>()
+            return Tree(screen).Nodes.Cast<TreeNode>()
                 .Select(n => string.Join("/", new[] { n.Text }.Concat(n.Nodes.Cast<TreeNode>().Select(c => c.Text)))).ToArray();
         }
 
@@ -256,7 +261,7 @@ namespace Tests
             using (Screen screen = new Screen())
             {
                 LoadTwoParts(screen);
-                EpiTreeView tree = screen.Find<EpiTreeViewPanel>("epiTreeViewPanel1").EpiTreeView;
+                EpiTreeView tree = Tree(screen);
                 tree.SelectedNode = tree.Nodes[0];
                 Assert.Equal("AVG-100", screen.Cell("PartNum"));
                 Assert.Equal(true, screen.Trans.CostView.dataView[1]["TransactionPosted"]);
@@ -264,8 +269,7 @@ namespace Tests
 
                 EpiCombo nav = screen.Find<EpiUltraComboPlus>("navControl").EpiCombo;
                 Assert.Equal(new[] { "AVG-100", "STD-200" }, nav.Items.Cast<string>());
-                nav.SelectedIndex = 1;
-                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(nav, new object[] { EventArgs.Empty });
+                Screen.Pick(nav, 1);
                 Assert.Equal("STD-200", screen.Cell("PartNum"));
             }
         }
@@ -324,7 +328,7 @@ namespace Tests
                 screen.Type("txtPart", "AVG-100");
                 screen.Click("NewTool");
                 screen.Type("txtPart", "STD-200");
-                EpiTreeView tree = screen.Find<EpiTreeViewPanel>("epiTreeViewPanel1").EpiTreeView;
+                EpiTreeView tree = Tree(screen);
                 tree.SelectedNode = tree.Nodes[0];
 
                 Assert.Equal("STD-200", screen.Cell("PartNum"));
@@ -343,7 +347,7 @@ namespace Tests
                 Assert.Equal(new[] { "STD-200" }, Done(screen).dataView.Cast<DataRowView>().Select(r => r["PartNum"]));
                 Assert.True(Done(screen).HasRow);
 
-                EpiTreeView tree = screen.Find<EpiTreeViewPanel>("epiTreeViewPanel1").EpiTreeView;
+                EpiTreeView tree = Tree(screen);
                 tree.SelectedNode = tree.Nodes[0];
                 Assert.Empty(Done(screen).dataView);
                 Assert.False(screen.Tool("PrintVoucher").Enabled);
