@@ -66,6 +66,8 @@ namespace Tests
                 Assert.Equal(56.3m, Amount(screen, "nbrMtlAvg"));
                 Assert.Equal(81.7m, Amount(screen, "nbtTtlAvg"));
                 Assert.Equal(58m, screen.Cell("OrigLastMtlUnitCost"));
+                Assert.Equal(56.15m, Amount(screen, "nbrMtlFIFOAvg"));
+                Assert.Equal(81.4m, Amount(screen, "nbrTotFIFOAvg"));
                 Assert.Equal(true, screen.Cell("EnableFIFOCosts"));
                 Assert.Equal(false, screen.Cell("EnableLotCosts"));
                 Assert.Equal(DataRowState.Added, screen.Trans.CostView.dataView[screen.Trans.CostView.Row].Row.RowState);
@@ -174,10 +176,12 @@ namespace Tests
             {
                 screen.Type("txtPart", "AVG-100");
                 screen.Type("nbrMtlAvg", "12");
+                screen.Type("nbrLbrAvg", "5");
                 screen.Pick("cmbReason", "REVAL");
                 screen.Click("SaveTool");
 
                 Assert.Equal(true, screen.Cell("TransactionPosted"));
+                Assert.Equal(18.5m, Amount(screen, "nbtTtlAvg"));
                 Assert.True(screen.Find<EpiCheckBox>("chkPosted").Checked);
                 Assert.Equal("Revaluation", screen.Cell("ReasonCodeDesc"));
                 Assert.Equal(12m, ErpServer.Store.Tables["Part"].Rows.Find("AVG-100")["AvgMtlUnitCost"]);

@@ -224,7 +224,8 @@ namespace Erp.Proxy.BO
 
         /// <summary>
         /// Posts one row: the store takes its costs (the average ones to its lot for a lot-costed row, its
-        /// FIFO costs to the layer it names), a PartTran is written and the row is marked posted.
+        /// FIFO costs to the layer it names), a PartTran is written and the row is marked posted, its totals
+        /// summed from its costs.
         /// </summary>
         static int Post(DataRow row, CostAdjustmentDataSet ds)
         {
@@ -261,6 +262,9 @@ namespace Erp.Proxy.BO
             row["ReasonCodeDesc"] = reason["Description"];
             row["TransactionPosted"] = true;
             row["RowMod"] = "";
+            foreach (string g in groups)
+                row[g + "TotUnitCost"] = Sum(row, parts.Select(p => g + p + "UnitCost"));
+            row["FIFOTotalCost"] = Sum(row, fifoParts.Select(p => "FIFO" + p + "Cost"));
             foreach (DataColumn c in row.Table.Columns)
                 if (c.ColumnName.StartsWith("Orig"))
                     row[c] = row[c.ColumnName.Substring(4)];
@@ -306,7 +310,10 @@ namespace Erp.Proxy.BO
             return row;
         }
 
-        /// <summary>Fills row with the part: its description, cost method, flags and current costs; clears the lot and FIFO fields.</summary>
+        /// <summary>
+        /// Fills row with the part: its description, cost method, flags and current costs; clears the lot and FIFO
+        /// fields but the FIFO averages, each the mean of that cost over the part's active layers.
+        /// </summary>
         static void FillPart(DataRow row, DataRow part)
         {
             string method = part["CostMethod"].ToString();
@@ -320,6 +327,11 @@ namespace Erp.Proxy.BO
             foreach (DataColumn c in row.Table.Columns)
                 if (c.ColumnName.StartsWith("FIFO") || c.ColumnName.StartsWith("OrigFIFO"))
                     row[c] = c.DataType == typeof(DateTime) ? DBNull.Value : c.DefaultValue;
+            DataRow[] layers = ErpServer.Store.Tables["PartFIFOCost"].Rows.Cast<DataRow>()
+                .Where(l => l["PartNum"].Equals(part["PartNum"]) && !(bool)l["InActive"]).ToArray();
+            for (int i = 0; i < parts.Length; i++)
+                Put(row, "FIFOAvg" + parts[i] + "UnitCost", layers.Select(l => (decimal)l[fifoParts[i] + "Cost"]).DefaultIfEmpty(0m).Average());
+            row["FIFOAvgTotUnitCost"] = Sum(row, parts.Select(p => "FIFOAvg" + p + "UnitCost"));
             foreach (string g in groups)
             {
                 foreach (string p in parts)
