@@ -241,6 +241,24 @@ namespace Tests
         }
 
         [Fact]
+        public void ListGridCellLeftUnchangedWritesNothing()
+        {
+            using (Screen screen = new Screen())
+            {
+                screen.Type("txtPart", "AVG-100");
+                EpiUltraGrid grid = screen.Find<EpiUltraGrid>("ugdList");
+                grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "PartNum");
+                Assert.True(grid.BeginEdit(true));
+                Assert.True(grid.EndEdit());
+
+                Assert.DoesNotContain("This part has an unposted adjustment already.", screen.Messages);
+                Assert.False(screen.Trans.thisCOST.CostAdjustmentData.HasChanges());
+                Screen.Press(grid, Keys.Insert);
+                Assert.Equal(2, grid.Rows.Count);
+            }
+        }
+
+        [Fact]
         public void ListGridSelectionMovesTheCurrentRow()
         {
             using (Screen screen = new Screen())

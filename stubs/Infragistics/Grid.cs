@@ -152,6 +152,15 @@ namespace Infragistics.Win.UltraWinGrid
 
     public delegate void BeforeRowsDeletedEventHandler(object sender, BeforeRowsDeletedEventArgs e);
 
+    /// <summary>A text cell that writes an edit to its row only when the value differs from the row's.</summary>
+    class ChangedValueCell : DataGridViewTextBoxCell
+    {
+        protected override bool SetValue(int rowIndex, object value)
+        {
+            return Equals(value, GetValue(rowIndex)) || base.SetValue(rowIndex, value);
+        }
+    }
+
     /// <summary>
     /// A DataGridView showing the first band's columns by their header caption and position.
     /// Insert adds a row and Delete removes the selected rows, each after a cancellable event.
@@ -210,6 +219,13 @@ namespace Infragistics.Win.UltraWinGrid
                         Rows.Remove(row);
             }
             base.OnKeyDown(e);
+        }
+
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (e.Column is DataGridViewTextBoxColumn)
+                e.Column.CellTemplate = new ChangedValueCell();
+            base.OnColumnAdded(e);
         }
 
         void ApplyLayout()
