@@ -389,11 +389,16 @@ namespace Tests
         }
 
         [Fact]
-        public void ReenteredPostedPartMergesAndTheTreeShowsItsNewReason()
+        public void ReenteredPostedPartMergesKeepingBothReasonsAndAnUndoneReentryMergesNothing()
         {
             using (Screen screen = new Screen())
             {
-                LoadTwoParts(screen);
+                screen.Type("txtPart", "STD-200");
+                screen.Pick("cmbReason", "REVAL");
+                screen.Click("SaveTool");
+                screen.Click("NewTool");
+                screen.Type("txtPart", "AVG-100");
+                screen.Pick("cmbReason", "CORR");
                 screen.Click("SaveTool");
                 screen.Click("NewTool");
                 screen.Type("txtPart", "STD-200");
@@ -401,8 +406,18 @@ namespace Tests
                 screen.Click("SaveTool");
 
                 Assert.Equal(new[] { "AVG-100", "STD-200" }, screen.Trans.CostView.dataView.Cast<DataRowView>().Select(r => r["PartNum"]));
-                Assert.Equal(new[] { "AVG-100", "STD-200/Cost correction" }, TreeNodes(screen));
+                Assert.Equal("STD-200", screen.Cell("PartNum"));
+                Assert.Equal(new[] { "Cost correction", "Revaluation" }, Done(screen).dataView.Cast<DataRowView>().Select(r => r["Desc"]).OrderBy(d => d));
                 Assert.True(screen.Tool("PrintVoucher").Enabled);
+
+                screen.Click("NewTool");
+                screen.Type("txtPart", "AVG-100");
+                screen.Click("UndoTool");
+                screen.Click("NewTool");
+                screen.Type("txtPart", "LST-300");
+                screen.Pick("cmbReason", "REVAL");
+                screen.Click("SaveTool");
+                Assert.Equal(new[] { "AVG-100/Cost correction", "STD-200/Cost correction/Revaluation", "LST-300/Revaluation" }, TreeNodes(screen));
             }
         }
 

@@ -640,6 +640,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
         private void undoChanges()
         {
             this.costAdapter.CostAdjustmentData.RejectChanges();
+            alreadyEnteredRow = -1;
 			// RejectChanges removes added rows, so the current index can point one past the end.
 			// It is pulled back to stay inside the view.
 			if (LastView.Row > LastView.dataView.Count - 1)
@@ -1315,8 +1316,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
                 }
             }
 
-            // Each description of the older row is added under the current row and then marked
-            // deleted.
+            // Each description of the older row is added under the current row.
             for (int i = 0; i < descs.Count; i++)
             {
                 DataRow newDoneRow = doneView.dataView.Table.NewRow();
@@ -1325,7 +1325,6 @@ namespace Erp.UI.App.CostAdjustmentEntry
                 newDoneRow["ParentRowIdent"] = costView.dataView[costView.Row]["SysRowID"].ToString();
                 newDoneRow["SysRowID"] = Guid.NewGuid();
                 doneView.dataView.Table.Rows.Add(newDoneRow);
-                newDoneRow.Delete();
             }
             // Delete the done rows of the previously entered row
             foreach (DataRow doneRow in new ArrayList(doneView.dataView.Table.Rows))
@@ -1341,7 +1340,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
             if (base.LastView.dataView.Count - 1 < base.LastView.Row)
             base.LastView.Row--;
             
-            CostView.Notify(new EpiNotifyArgs(this, didx, true, costView.Column));
+            CostView.Notify(new EpiNotifyArgs(this, base.LastView.Row, true, costView.Column));
         }
 		
 		#region - IDisposable implimentation -
