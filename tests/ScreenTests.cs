@@ -25,6 +25,15 @@ namespace Tests
             screen.Pick("cmbReason", "REVAL");
         }
 
+        /// <summary>New, part and reason typed in, Save.</summary>
+        static void PostNew(Screen screen, string part, string reason)
+        {
+            screen.Click("NewTool");
+            screen.Type("txtPart", part);
+            screen.Pick("cmbReason", reason);
+            screen.Click("SaveTool");
+        }
+
         static EpiTreeView Tree(Screen screen)
         {
             return screen.Find<EpiTreeViewPanel>("epiTreeViewPanel1").EpiTreeView;
@@ -393,17 +402,9 @@ namespace Tests
         {
             using (Screen screen = new Screen())
             {
-                screen.Type("txtPart", "STD-200");
-                screen.Pick("cmbReason", "REVAL");
-                screen.Click("SaveTool");
-                screen.Click("NewTool");
-                screen.Type("txtPart", "AVG-100");
-                screen.Pick("cmbReason", "CORR");
-                screen.Click("SaveTool");
-                screen.Click("NewTool");
-                screen.Type("txtPart", "STD-200");
-                screen.Pick("cmbReason", "CORR");
-                screen.Click("SaveTool");
+                PostNew(screen, "STD-200", "REVAL");
+                PostNew(screen, "AVG-100", "CORR");
+                PostNew(screen, "STD-200", "CORR");
 
                 Assert.Equal(new[] { "AVG-100", "STD-200" }, screen.Trans.CostView.dataView.Cast<DataRowView>().Select(r => r["PartNum"]));
                 Assert.Equal("STD-200", screen.Cell("PartNum"));
@@ -413,10 +414,7 @@ namespace Tests
                 screen.Click("NewTool");
                 screen.Type("txtPart", "AVG-100");
                 screen.Click("UndoTool");
-                screen.Click("NewTool");
-                screen.Type("txtPart", "LST-300");
-                screen.Pick("cmbReason", "REVAL");
-                screen.Click("SaveTool");
+                PostNew(screen, "LST-300", "REVAL");
                 Assert.Equal(new[] { "AVG-100/Cost correction", "STD-200/Cost correction/Revaluation", "LST-300/Revaluation" }, TreeNodes(screen));
             }
         }
