@@ -34,6 +34,12 @@ namespace Tests
             screen.Click("SaveTool");
         }
 
+        /// <summary>The list grid's cell of column in the first row.</summary>
+        static DataGridViewCell ListCell(EpiUltraGrid grid, string column)
+        {
+            return grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == column);
+        }
+
         static EpiTreeView Tree(Screen screen)
         {
             return screen.Find<EpiTreeViewPanel>("epiTreeViewPanel1").EpiTreeView;
@@ -256,7 +262,7 @@ namespace Tests
             {
                 screen.Type("txtPart", "AVG-100");
                 EpiUltraGrid grid = screen.Find<EpiUltraGrid>("ugdList");
-                grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "PartNum");
+                grid.CurrentCell = ListCell(grid, "PartNum");
                 Assert.True(grid.BeginEdit(true));
                 Assert.True(grid.EndEdit());
 
@@ -264,6 +270,24 @@ namespace Tests
                 Assert.False(screen.Trans.thisCOST.CostAdjustmentData.HasChanges());
                 Screen.Press(grid, Keys.Insert);
                 Assert.Equal(2, grid.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void EscapeInAnOpenListCellCancelsTheEditAndUndoes()
+        {
+            using (Screen screen = new Screen())
+            {
+                PostNew(screen, "AVG-100", "CORR");
+                screen.Type("txtDescription", "Bracket");
+                EpiUltraGrid grid = screen.Find<EpiUltraGrid>("ugdList");
+                grid.CurrentCell = ListCell(grid, "PartNum");
+                Assert.True(grid.BeginEdit(true));
+                Screen.Press(grid.EditingControl, Keys.Escape);
+
+                Assert.False(grid.IsCurrentCellInEditMode);
+                Assert.Equal("Steel bracket", screen.Cell("PartDescription"));
+                Assert.False(screen.Trans.thisCOST.CostAdjustmentData.HasChanges());
             }
         }
 

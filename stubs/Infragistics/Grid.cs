@@ -221,6 +221,17 @@ namespace Infragistics.Win.UltraWinGrid
             base.OnKeyDown(e);
         }
 
+        // Escape in an open cell cancels the edit, then reaches KeyDown as any other key; the grid keeps the keyboard.
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData != Keys.Escape || !IsCurrentCellInEditMode)
+                return base.ProcessDialogKey(keyData);
+            CancelEdit();
+            Focus();
+            OnKeyDown(new KeyEventArgs(keyData));
+            return true;
+        }
+
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
             if (e.Column is DataGridViewTextBoxColumn)
