@@ -292,6 +292,23 @@ namespace Tests
         }
 
         [Fact]
+        public void ListGridCostEditShowsInTheDetailPanelWithItsTotal()
+        {
+            using (Screen screen = new Screen())
+            {
+                screen.Type("txtPart", "AVG-100");
+                EpiUltraGrid grid = screen.Find<EpiUltraGrid>("ugdList");
+                grid.CurrentCell = ListCell(grid, "AvgMtlUnitCost");
+                Assert.True(grid.BeginEdit(true));
+                grid.EditingControl.Text = "12.5";
+                Assert.True(grid.EndEdit());
+
+                Assert.Equal(12.5m, screen.Find<EpiCurrencyEditor>("nbrMtlAvg").Value);
+                Assert.Equal(16m, screen.Find<EpiCurrencyEditor>("nbtTtlAvg").Value);
+            }
+        }
+
+        [Fact]
         public void ListGridSelectionMovesTheCurrentRow()
         {
             using (Screen screen = new Screen())
