@@ -34,10 +34,13 @@ namespace Tests
             screen.Click("SaveTool");
         }
 
-        /// <summary>The list grid's cell of column in the first row.</summary>
-        static DataGridViewCell ListCell(EpiUltraGrid grid, string column)
+        /// <summary>Opens the editor of the list grid's cell of column in the first row.</summary>
+        static EpiUltraGrid OpenListCell(Screen screen, string column)
         {
-            return grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == column);
+            EpiUltraGrid grid = screen.Find<EpiUltraGrid>("ugdList");
+            grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == column);
+            Assert.True(grid.BeginEdit(true));
+            return grid;
         }
 
         static EpiTreeView Tree(Screen screen)
@@ -261,9 +264,7 @@ namespace Tests
             using (Screen screen = new Screen())
             {
                 screen.Type("txtPart", "AVG-100");
-                EpiUltraGrid grid = screen.Find<EpiUltraGrid>("ugdList");
-                grid.CurrentCell = ListCell(grid, "PartNum");
-                Assert.True(grid.BeginEdit(true));
+                EpiUltraGrid grid = OpenListCell(screen, "PartNum");
                 Assert.True(grid.EndEdit());
 
                 Assert.DoesNotContain("This part has an unposted adjustment already.", screen.Messages);
@@ -280,9 +281,7 @@ namespace Tests
             {
                 PostNew(screen, "AVG-100", "CORR");
                 screen.Type("txtDescription", "Bracket");
-                EpiUltraGrid grid = screen.Find<EpiUltraGrid>("ugdList");
-                grid.CurrentCell = ListCell(grid, "PartNum");
-                Assert.True(grid.BeginEdit(true));
+                EpiUltraGrid grid = OpenListCell(screen, "PartNum");
                 Screen.Press(grid.EditingControl, Keys.Escape);
 
                 Assert.False(grid.IsCurrentCellInEditMode);
@@ -297,9 +296,7 @@ namespace Tests
             using (Screen screen = new Screen())
             {
                 screen.Type("txtPart", "AVG-100");
-                EpiUltraGrid grid = screen.Find<EpiUltraGrid>("ugdList");
-                grid.CurrentCell = ListCell(grid, "AvgMtlUnitCost");
-                Assert.True(grid.BeginEdit(true));
+                EpiUltraGrid grid = OpenListCell(screen, "AvgMtlUnitCost");
                 grid.EditingControl.Text = "12.5";
                 Assert.True(grid.EndEdit());
 
