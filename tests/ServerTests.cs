@@ -192,7 +192,7 @@ namespace Tests
         }
 
         [Fact]
-        public void MissingReasonRefusesTheSave()
+        public void MissingReasonRefusesTheSaveAndAFailingServerIsReported()
         {
             using (Screen screen = new Screen())
             {
@@ -204,6 +204,14 @@ namespace Tests
                 Assert.Equal(false, screen.Cell("TransactionPosted"));
                 Assert.Empty(Store("PartTran"));
                 Assert.Equal(10.5m, ErpServer.Store.Tables["Part"].Rows.Find("AVG-100")["AvgMtlUnitCost"]);
+
+                // A server that fails, rather than refuses, throws out of the save: the user is told.
+                screen.Pick("cmbReason", "REVAL");
+                ErpServer.Store.Tables["Reason"].Columns.Remove("ReasonType");
+                screen.Click("SaveTool");
+
+                Assert.Contains("ReasonType", screen.Messages);
+                Assert.Equal(false, screen.Cell("TransactionPosted"));
             }
         }
 

@@ -373,15 +373,17 @@ namespace Erp.UI.App.CostAdjustmentEntry
                 if (this.mainDock1.EpiSelectedSheet == "list")
                 {
                     this.mainDock1.listPanel1.ugdList.Focus();
-                    // This assumes GetNew left an active row in the grid. Any exception here,
-                    // including a missing row, is swallowed by the empty catch, and the new record
-                    // stays as created.
-                    this.mainDock1.listPanel1.ugdList.ActiveRow.Cells["PartNum"].Activate();
-                    this.mainDock1.listPanel1.ugdList.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode, false, false);
+                    // Without an active row (GetNew failed and showed why) there is no cell to edit.
+                    if (this.mainDock1.listPanel1.ugdList.ActiveRow != null)
+                    {
+                        this.mainDock1.listPanel1.ugdList.ActiveRow.Cells["PartNum"].Activate();
+                        this.mainDock1.listPanel1.ugdList.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode, false, false);
+                    }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                ExceptionBox.Show(ex);
             }
         }
 
@@ -396,12 +398,13 @@ namespace Erp.UI.App.CostAdjustmentEntry
                 // if the 'Update' is successful, the node gets collapsed as a result of a loslUpdt adapter securing process
                 // when the Transaction Log is opened.  For this reason the node is set to expanded to prevent the collapsing
                 // until the user collapses the node on their own.
-                this.epiTreeViewPanel1.EpiTreeView.ActiveNode.Expanded = true;
+                if (this.epiTreeViewPanel1.EpiTreeView.ActiveNode != null)
+                    this.epiTreeViewPanel1.EpiTreeView.ActiveNode.Expanded = true;
             }
 
-            catch
+            catch (Exception ex)
             {
-
+                ExceptionBox.Show(ex);
             }
         }
 
