@@ -454,6 +454,10 @@ namespace Tests
                 screen.Click("UndoTool");
                 PostNew(screen, "LST-300", "REVAL");
                 Assert.Equal(new[] { "AVG-100/Cost correction", "STD-200/Cost correction/Revaluation", "LST-300/Revaluation" }, TreeNodes(screen));
+
+                // The older LST-300 row is the third cost row; its reason is the fourth done row, and only it goes.
+                PostNew(screen, "LST-300", "CORR");
+                Assert.Equal(new[] { "AVG-100/Cost correction", "STD-200/Cost correction/Revaluation", "LST-300/Cost correction/Revaluation" }, TreeNodes(screen));
             }
         }
 

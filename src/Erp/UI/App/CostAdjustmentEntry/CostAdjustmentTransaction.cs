@@ -1330,7 +1330,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
             foreach (DataRow doneRow in new ArrayList(doneView.dataView.Table.Rows))
                 if (ppk == doneRow["ParentRowIdent"].ToString())
                     doneRow.Delete();
-            DataRow isDeleted = CostView.dataView.Table.Rows[didx];
+            DataRow isDeleted = CostView.dataView[didx].Row;
             isDeleted.Delete();
             // AcceptChanges makes the deletions final, so the rows leave the table instead of
             // waiting to be sent as deletes on the next save.
