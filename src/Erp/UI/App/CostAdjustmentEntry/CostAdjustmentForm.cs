@@ -510,12 +510,12 @@ namespace Erp.UI.App.CostAdjustmentEntry
             Infragistics.Win.Appearance app = new Infragistics.Win.Appearance();
             app.Image = LogIMG;
 
-            ((Infragistics.Win.UltraWinToolbars.ButtonTool)baseToolbarsManager.Tools["Log"]).SharedProps.AppearancesLarge.Appearance = app;
-            ((Infragistics.Win.UltraWinToolbars.ButtonTool)baseToolbarsManager.Tools["Log"]).SharedProps.AppearancesSmall.Appearance = app;
+            baseToolbarsManager.Tools["Log"].SharedProps.AppearancesLarge.Appearance = app;
+            baseToolbarsManager.Tools["Log"].SharedProps.AppearancesSmall.Appearance = app;
 
-            ((Infragistics.Win.UltraWinToolbars.ButtonTool)baseToolbarsManager.Tools["PrintVoucher"]).SharedProps.AppearancesLarge.Appearance = app;
-            ((Infragistics.Win.UltraWinToolbars.ButtonTool)baseToolbarsManager.Tools["PrintVoucher"]).SharedProps.AppearancesSmall.Appearance = app;
-            ((Infragistics.Win.UltraWinToolbars.ButtonTool)baseToolbarsManager.Tools["DeleteTool"]).SharedProps.Visible = false;  // Hide Delete button. The FromDocRef TranDocType fails on Delete.
+            baseToolbarsManager.Tools["PrintVoucher"].SharedProps.AppearancesLarge.Appearance = app;
+            baseToolbarsManager.Tools["PrintVoucher"].SharedProps.AppearancesSmall.Appearance = app;
+            baseToolbarsManager.Tools["DeleteTool"].SharedProps.Visible = false;  // Hide Delete button. The FromDocRef TranDocType fails on Delete.
        
 	        // Filtering starts enabled on load, before any data retrieval has refreshed the list,
 	        // so whatever TranDocTypeList holds at this point is applied.

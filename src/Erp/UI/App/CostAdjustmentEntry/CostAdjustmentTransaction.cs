@@ -402,22 +402,22 @@ namespace Erp.UI.App.CostAdjustmentEntry
 		    rule3 = new RowRule("TransactionPosted", RuleCondition.Equals, false, new RowRuleActionDelegate(FilteringDel), true);
 		    costView.AddRowRule(rule3);
 
-	    	((DataTable)partAdapter.PartList.PartList).Columns["PartNum"].ExtendedProperties["ReadOnly"]= false;
-    		((DataTable)partAdapter.PartList.PartList).Columns["PartDescription"].ExtendedProperties["ReadOnly"]= true;
+	    	partAdapter.PartList.PartList.Columns["PartNum"].ExtendedProperties["ReadOnly"]= false;
+    		partAdapter.PartList.PartList.Columns["PartDescription"].ExtendedProperties["ReadOnly"]= true;
 
-    		((DataTable)costAdapter.CostAdjustmentData.CostAdjustment).Columns["CostMethodDisplay"].ExtendedProperties["ReadOnly"]= true;
-    		((DataTable)costAdapter.CostAdjustmentData.CostAdjustment).Columns["AvgTotUnitCost"].ExtendedProperties["ReadOnly"]= true;
-    		((DataTable)costAdapter.CostAdjustmentData.CostAdjustment).Columns["StdTotUnitCost"].ExtendedProperties["ReadOnly"]= true;
-    		((DataTable)costAdapter.CostAdjustmentData.CostAdjustment).Columns["LastTotUnitCost"].ExtendedProperties["ReadOnly"]= true;
-    		((DataTable)costAdapter.CostAdjustmentData.CostAdjustment).Columns["TransactionPosted"].ExtendedProperties["Enabled"]= false;
-    		((DataTable)costAdapter.CostAdjustmentData.CostAdjustment).Columns["FIFOTotalCost"].ExtendedProperties["ReadOnly"]= true;
-    		((DataTable)costAdapter.CostAdjustmentData.CostAdjustment).Columns["FIFOAvgMtlUnitCost"].ExtendedProperties["ReadOnly"]= true;
-    		((DataTable)costAdapter.CostAdjustmentData.CostAdjustment).Columns["FIFOAvgLbrUnitCost"].ExtendedProperties["ReadOnly"]= true;
-    		((DataTable)costAdapter.CostAdjustmentData.CostAdjustment).Columns["FIFOAvgBurUnitCost"].ExtendedProperties["ReadOnly"]= true;
-    		((DataTable)costAdapter.CostAdjustmentData.CostAdjustment).Columns["FIFOAvgSubUnitCost"].ExtendedProperties["ReadOnly"]= true;
-    		((DataTable)costAdapter.CostAdjustmentData.CostAdjustment).Columns["FIFOAvgMatBurUnitCost"].ExtendedProperties["ReadOnly"]= true;
-    		((DataTable)costAdapter.CostAdjustmentData.CostAdjustment).Columns["FIFOAvgTotUnitCost"].ExtendedProperties["ReadOnly"]= true;
-            ExtendedProperties.SetPartDescProps(((DataTable)costAdapter.CostAdjustmentData.CostAdjustment).Columns["PartNum"], ((DataTable)costAdapter.CostAdjustmentData.CostAdjustment).Columns["PartDescription"]);
+    		costAdapter.CostAdjustmentData.CostAdjustment.Columns["CostMethodDisplay"].ExtendedProperties["ReadOnly"]= true;
+    		costAdapter.CostAdjustmentData.CostAdjustment.Columns["AvgTotUnitCost"].ExtendedProperties["ReadOnly"]= true;
+    		costAdapter.CostAdjustmentData.CostAdjustment.Columns["StdTotUnitCost"].ExtendedProperties["ReadOnly"]= true;
+    		costAdapter.CostAdjustmentData.CostAdjustment.Columns["LastTotUnitCost"].ExtendedProperties["ReadOnly"]= true;
+    		costAdapter.CostAdjustmentData.CostAdjustment.Columns["TransactionPosted"].ExtendedProperties["Enabled"]= false;
+    		costAdapter.CostAdjustmentData.CostAdjustment.Columns["FIFOTotalCost"].ExtendedProperties["ReadOnly"]= true;
+    		costAdapter.CostAdjustmentData.CostAdjustment.Columns["FIFOAvgMtlUnitCost"].ExtendedProperties["ReadOnly"]= true;
+    		costAdapter.CostAdjustmentData.CostAdjustment.Columns["FIFOAvgLbrUnitCost"].ExtendedProperties["ReadOnly"]= true;
+    		costAdapter.CostAdjustmentData.CostAdjustment.Columns["FIFOAvgBurUnitCost"].ExtendedProperties["ReadOnly"]= true;
+    		costAdapter.CostAdjustmentData.CostAdjustment.Columns["FIFOAvgSubUnitCost"].ExtendedProperties["ReadOnly"]= true;
+    		costAdapter.CostAdjustmentData.CostAdjustment.Columns["FIFOAvgMatBurUnitCost"].ExtendedProperties["ReadOnly"]= true;
+    		costAdapter.CostAdjustmentData.CostAdjustment.Columns["FIFOAvgTotUnitCost"].ExtendedProperties["ReadOnly"]= true;
+            ExtendedProperties.SetPartDescProps(costAdapter.CostAdjustmentData.CostAdjustment.Columns["PartNum"], costAdapter.CostAdjustmentData.CostAdjustment.Columns["PartDescription"]);
 
             // Only a change of row in a view is treated as a row change, not a switch between
             // views.
@@ -863,7 +863,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
             // LotNum change check is not run again.
             if (lotAdapter.LotSelectUpdateList.PartLotList.Rows.Count > 0) {
                 lotSet = true;
-                DataRow sourceRow = ((DataTable)this.lotAdapter.LotSelectUpdateList.PartLotList).Rows[0];
+                DataRow sourceRow = this.lotAdapter.LotSelectUpdateList.PartLotList.Rows[0];
                 DataRowView partView = this.costView.dataView[this.costView.Row];
                 BeginEdit();
                 partView["LotNum"] = sourceRow["LotNum"].ToString();
