@@ -428,14 +428,8 @@ namespace Erp.UI.App.CostAdjustmentEntry
 	// call this function from the subscriber... needed to handle form reads logic properly (fixes 930355)
     private void doneView_EpiViewNotification(EpiDataView view, EpiNotifyArgs args)
     {
-        bool use_enable;
-            
-        use_enable=false;
-        use_enable = view.HasRow;
         // Save and print actions are enabled only while the done view has a current row.
-        if (use_enable && view.Row >= 0)
-            use_enable = true;
-        OnSetActionsState(use_enable);
+        OnSetActionsState(view.HasRow);
     }
 
 
@@ -608,7 +602,6 @@ namespace Erp.UI.App.CostAdjustmentEntry
             // until it's saved. Therefore we need to account
             // for that by getting the new row (which is always
             // row 0 if the view is empty)
-            int rows = CostView.dataView.Table.Rows.Count;
 
             PushStatusText(EpiString.GetString("retrievingData"), true);
             try
@@ -686,7 +679,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
                 // A row counts as FIFO when the cost method is F or O, or when FIFO layers are
                 // enabled for it. Only non-FIFO rows return true, and that protects the FIFO
                 // controls.
-                return (!(view["CostMethod"].ToString() == "F") && !(view["CostMethod"].ToString() == "O") && !(view["EnableFIFOLayers"].ToString() == "True"));
+                return view["CostMethod"].ToString() != "F" && view["CostMethod"].ToString() != "O" && view["EnableFIFOLayers"].ToString() != "True";
               
             }
             // Without a current row the FIFO controls are not protected.
@@ -1115,7 +1108,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
 						// The list is cleared first so that OnAfterLotSearch sees only rows from
 						// this search, not an earlier one.
 						this.lotAdapter.ClearList();
-						System.Collections.Hashtable searchcols = new System.Collections.Hashtable();; 
+						System.Collections.Hashtable searchcols = new System.Collections.Hashtable();
 						searchcols.Add("BaseList","PartNum = '" + EscapeFilterValue(part) + "' AND LotNum = '" + EscapeFilterValue(lot) + " '");
 						SearchOptions searchOptions = SearchOptions.CreateRuntimeSearch(searchcols, Ice.Lib.Searches.DataSetMode.RowsDataSet);
 						searchOptions.DataSetMode = Ice.Lib.Searches.DataSetMode.RowsDataSet;
@@ -1280,12 +1273,8 @@ namespace Erp.UI.App.CostAdjustmentEntry
 
         bool changePart(string part)
         {
-            bool retVal = true;
-
             // Whether the part is accepted is decided entirely by the adapter's OnChangePartNum.
-            retVal = costAdapter.OnChangePartNum(part);
-
-            return retVal;
+            return costAdapter.OnChangePartNum(part);
         }
 
         public void clearDoneTable()
@@ -1567,7 +1556,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
                 System.Data.DataSet selectedObject;
                 Ice.Lib.Searches.SearchOptions opts = new Ice.Lib.Searches.SearchOptions(Ice.Lib.Searches.SearchMode.RuntimeDataSelectionMode);
                 opts.DataSetMode = Ice.Lib.Searches.DataSetMode.RowsDataSet;
-                opts.SelectMode = Ice.Lib.Searches.SelectMode.SingleSelect; ;
+                opts.SelectMode = Ice.Lib.Searches.SelectMode.SingleSelect;
                 opts.PreLoadSearchFilter = myFilter;
                 selectedObject = (DataSet)ProcessCaller.LaunchSearch(this, "ReasonAdapter", opts);
                 
