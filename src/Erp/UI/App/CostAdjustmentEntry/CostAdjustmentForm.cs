@@ -351,7 +351,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
         protected override void OnClickDelete() //Delete
         {
             this.trans.Delete();
-            this.trans.notifyStuff();
+            this.trans.notifyCurrentRow();
         }
 
         /// <summary>

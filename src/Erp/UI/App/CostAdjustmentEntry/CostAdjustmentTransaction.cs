@@ -80,7 +80,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
         }
 
         // tests whether the cost view has a current row
-        private bool costViewHR()
+        private bool costViewHasRow()
         {
             // The view has to contain rows and also have a current index before the indexer is
             // used.
@@ -784,7 +784,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
 		{
 			// Pending edits on an existing row are saved before the search. If the save fails or
 			// throws, the search is not opened. A new row, RowMod "A", is not saved here.
-			if (costViewHR())
+			if (costViewHasRow())
 				if (costView.dataView[costView.Row]["RowMod"].ToString() != "A")
 					try
 					{
@@ -857,10 +857,10 @@ namespace Erp.UI.App.CostAdjustmentEntry
             if (lotAdapter.LotSelectUpdateList.PartLotList.Rows.Count > 0) {
                 lotSet = true;
                 DataRow sourceRow = this.lotAdapter.LotSelectUpdateList.PartLotList.Rows[0];
-                DataRowView partView = this.costView.dataView[this.costView.Row];
+                DataRowView costRow = this.costView.dataView[this.costView.Row];
                 BeginEdit();
-                partView["LotNum"] = sourceRow["LotNum"].ToString();
-                EndEdit(partView);
+                costRow["LotNum"] = sourceRow["LotNum"].ToString();
+                EndEdit(costRow);
             
             }
             return lotSet;
@@ -876,7 +876,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
 		{
             // Receives the keys of the part transactions the save created. They are stored on the
             // done row so the report can be printed for them.
-            string dmetPKs = null;
+            string partTranPKs = null;
             bool isUD = false;
             bool validUpdate;
 
@@ -919,7 +919,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
 			try
 			{
 
-                this.costAdapter.SetCostAdjustment(ref dmetPKs);
+                this.costAdapter.SetCostAdjustment(ref partTranPKs);
 				
 				// this sets message for interface for legalnumber
                 costAdapter.CostAdjustmentData.AcceptChanges();
@@ -933,7 +933,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
                 // the cost row's SysRowID, which is how the child view and mergeRow find it.
                 DataRow newDoneRow = doneView.dataView.Table.NewRow();
                 newDoneRow["PartNum"] = costView.dataView[costView.Row]["PartNum"].ToString();
-                newDoneRow["PartTranPKs"] = dmetPKs;
+                newDoneRow["PartTranPKs"] = partTranPKs;
                 newDoneRow["Desc"] = costView.dataView[costView.Row]["ReasonCodeDesc"].ToString();
                 newDoneRow["SysRowID"] = Guid.NewGuid();
                 newDoneRow["ParentRowIdent"] = costView.dataView[costView.Row]["SysRowID"].ToString();
@@ -1128,15 +1128,15 @@ namespace Erp.UI.App.CostAdjustmentEntry
                         break;
                     using (PushRetrieving())
                     {
-                        string result = e.ProposedValue.ToString();
+                        string partNum = e.ProposedValue.ToString();
                         // An empty part number is let through without a server call or a
                         // rejection.
-                        if (result == "")
+                        if (partNum == "")
                             return;
 
                         // hold onto rowIndex if cost adjustment already 
                         // exists for this entry of the part
-                        int rowIndex = FindID(result);
+                        int rowIndex = FindID(partNum);
                         if (rowIndex >= 0)
                         {
                             // A part that already has an unposted adjustment on screen may not be
@@ -1155,7 +1155,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
 
                         // The server has to accept the part before the value is written. Otherwise
                         // the row would hold a part with no cost data loaded.
-                        if (changePart(result))
+                        if (changePart(partNum))
                         {
                             // The part number is written from code, so the guard on codeChangeData
                             // keeps this handler from running itself again.
@@ -1163,7 +1163,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
                             CostView.dataView[costView.Row]["PartNum"] = e.ProposedValue;
                             EndEdit(e.Row);
 
-                            GetCostAdjustment(result);
+                            GetCostAdjustment(partNum);
                             this.SetRowPropertyAfterPart();
                             this.NotifyAllExceptTree();
                         }
@@ -1263,7 +1263,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
 			costView.Notify(new EpiNotifyArgs(this, row, EpiTransaction.NotifyType.Initialize));
 		}
 		
-		public void notifyStuff()
+		public void notifyCurrentRow()
 		{
 			costView.Notify(new EpiNotifyArgs(this, costView.Row, EpiTransaction.NotifyType.Initialize));
 		}
@@ -1361,7 +1361,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
 		private void SetRowPropertyAfterPart()
 		{
 			// Without a current row, no properties are set.
-			if (costViewHR() == false) return;
+			if (costViewHasRow() == false) return;
 			// Earlier manual properties are cleared so settings from the previous row do not carry
 			// over.
 			CostView.ClearManualRowProps();
@@ -1439,27 +1439,27 @@ namespace Erp.UI.App.CostAdjustmentEntry
 
         public void PrintReport()
         {
-            string dmetPKs = string.Empty;
+            string partTranPKs = string.Empty;
             // When the done list has focus, only its selected adjustment is printed. Otherwise all
             // done rows are printed.
             if (this.LastView == this.doneView) {
                 // latest cost adjust
-                dmetPKs = this.doneView.dataView[this.doneView.Row]["partTranPKs"].ToString();
+                partTranPKs = this.doneView.dataView[this.doneView.Row]["PartTranPKs"].ToString();
             
             } else if (this.doneView.dataView.Count > 0) {
                 
                 for (int i = 0; i < this.doneView.dataView.Count; i++) {
                     // Keys are joined with a caret. Example: the keys A and B give "A^B".
-                    dmetPKs = dmetPKs + (dmetPKs.Length > 0 ? "^" : "") + this.doneView.dataView[i]["partTranPKs"].ToString();
+                    partTranPKs = partTranPKs + (partTranPKs.Length > 0 ? "^" : "") + this.doneView.dataView[i]["PartTranPKs"].ToString();
                     
                 }
             }
 
             // With no saved adjustments there is nothing to print, so the report is not opened.
-            if (dmetPKs.Length > 0) {
+            if (partTranPKs.Length > 0) {
             var launchOptions = new LaunchFormOptions();
             var hash = new Hashtable();
-            hash["PartTranPKs"] = dmetPKs;
+            hash["PartTranPKs"] = partTranPKs;
 
             launchOptions.ValueIn = hash;
             launchOptions.IsModal = true;
