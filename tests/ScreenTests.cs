@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The jobs on the screen, through the framework stand-in as the start joins it.</summary>
+    /// <summary>What a user does on the screen, through the framework stand-in as the start joins it.</summary>
     public class ScreenTests
     {
         static EpiDataView Done(Screen screen)

@@ -473,7 +473,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
             // Change the current event
             trans.SetCurrentEvent(TransactionEvent.NewListMode);       
 
-            // Call the New_Data function whenever a new row has been committed;then bring focus back to the PartNum field.
+            // Call GetNew whenever a new row has been committed; then bring focus back to the PartNum field.
             this.trans.GetNew();
         }
 

@@ -1269,7 +1269,7 @@ namespace Erp.UI.App.CostAdjustmentEntry
 		}
   	
         // this function used to be more complex. Now tho, it can
-        // just use the OnChege function
+        // just use the OnChangePartNum function
 
         bool changePart(string part)
         {
