@@ -186,6 +186,15 @@ namespace Ice.Lib.Framework
             get { return HasRow ? row : (dataView.Count > 0 ? 0 : -1); }
         }
 
+        /// <summary>The index of row in the view, or -1.</summary>
+        internal int IndexOf(DataRow row)
+        {
+            for (int i = 0; i < dataView.Count; i++)
+                if (dataView[i].Row == row)
+                    return i;
+            return -1;
+        }
+
         internal EpiDataView ParentView { get { return parent; } }
         internal string ParentColumn { get { return parentColumn; } }
         internal string ChildColumn { get { return childColumn; } }

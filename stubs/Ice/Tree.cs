@@ -131,7 +131,7 @@ namespace Ice.Lib.Framework
             if (refreshing || node == null)
                 return;
             EpiTreeNode topNode = node.Parent as EpiTreeNode ?? node;
-            int index = IndexOf(topNode.View, topNode.DataRow);
+            int index = topNode.View.IndexOf(topNode.DataRow);
             if (index >= 0 && !topNode.View.MoveTo(index))
             {
                 ((IEpiBoundControl)this).RefreshBinding();
@@ -139,15 +139,7 @@ namespace Ice.Lib.Framework
             }
             trans.LastView = node.View;
             if (node != topNode)
-                node.View.Notify(new EpiNotifyArgs(this, IndexOf(node.View, node.DataRow), EpiTransaction.NotifyType.Initialize));
-        }
-
-        static int IndexOf(EpiDataView view, DataRow row)
-        {
-            for (int i = 0; i < view.dataView.Count; i++)
-                if (view.dataView[i].Row == row)
-                    return i;
-            return -1;
+                node.View.Notify(new EpiNotifyArgs(this, node.View.IndexOf(node.DataRow), EpiTransaction.NotifyType.Initialize));
         }
     }
 
