@@ -321,6 +321,30 @@ namespace Tests
         }
 
         [Fact]
+        public void SortedListGridWritesATypedPartToItsOwnRowOnly()
+        {
+            using (Screen screen = new Screen())
+            {
+                PostNew(screen, "AVG-100", "REVAL");
+                PostNew(screen, "STD-200", "REVAL");
+                EpiUltraGrid grid = screen.Find<EpiUltraGrid>("ugdList");
+                grid.Sort(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "PartNum"), System.ComponentModel.ListSortDirection.Descending);
+                Assert.Equal("STD-200", screen.Cell("PartNum"));
+                Assert.Equal("STD-200", grid.CurrentRow.Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "PartNum").Value);
+
+                Screen.Press(grid, Keys.Insert);
+                grid.CurrentCell = grid.Rows[2].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "PartNum");
+                Assert.True(grid.BeginEdit(true));
+                grid.EditingControl.Text = "LST-300";
+                Assert.True(grid.EndEdit());
+
+                Assert.Equal(new[] { "AVG-100", "STD-200", "LST-300" }, screen.Trans.CostView.dataView.Cast<DataRowView>().Select(r => r["PartNum"]));
+                Assert.Equal("LST-300", screen.Cell("PartNum"));
+                Assert.Equal(new[] { "AVG-100/Revaluation", "STD-200/Revaluation", "LST-300" }, TreeNodes(screen));
+            }
+        }
+
+        [Fact]
         public void TreeAndNavigationComboMoveBetweenPartsSavingFirst()
         {
             using (Screen screen = new Screen())

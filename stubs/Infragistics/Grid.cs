@@ -152,12 +152,27 @@ namespace Infragistics.Win.UltraWinGrid
 
     public delegate void BeforeRowsDeletedEventHandler(object sender, BeforeRowsDeletedEventArgs e);
 
-    /// <summary>A text cell that writes an edit to its row only when the value differs from the row's.</summary>
+    /// <summary>
+    /// A text cell that writes an edit to its row only when the value differs from the row's. A write
+    /// asked for while another is under way (when that write moves the row in a sorted list, the grid
+    /// ends its edit again) is dropped.
+    /// </summary>
     class ChangedValueCell : DataGridViewTextBoxCell
     {
         protected override bool SetValue(int rowIndex, object value)
         {
-            return Equals(value, GetValue(rowIndex)) || base.SetValue(rowIndex, value);
+            UltraGrid grid = (UltraGrid)DataGridView;
+            if (grid.Writing || Equals(value, GetValue(rowIndex)))
+                return true;
+            grid.Writing = true;
+            try
+            {
+                return base.SetValue(rowIndex, value);
+            }
+            finally
+            {
+                grid.Writing = false;
+            }
         }
     }
 
@@ -178,6 +193,8 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public UltraGridLayout DisplayLayout { get; private set; }
+
+        internal bool Writing { get; set; }
 
         public UltraGridRow ActiveRow
         {
