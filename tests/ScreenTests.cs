@@ -43,6 +43,13 @@ namespace Tests
             return grid;
         }
 
+        /// <summary>Presses key in the grid through its own key processing, as a key it does not leave to the form.</summary>
+        static void GridKey(EpiUltraGrid grid, Keys key)
+        {
+            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(grid, new object[] { new KeyEventArgs(key) });
+        }
+
         static EpiTreeView Tree(Screen screen)
         {
             return screen.Find<EpiTreeViewPanel>("epiTreeViewPanel1").EpiTreeView;
@@ -298,10 +305,11 @@ namespace Tests
                 screen.Type("txtPart", "AVG-100");
                 EpiUltraGrid grid = OpenListCell(screen, "AvgMtlUnitCost");
                 grid.EditingControl.Text = "12.5";
-                Assert.True(grid.EndEdit());
+                GridKey(grid, Keys.Tab);
 
                 Assert.Equal(12.5m, screen.Find<EpiCurrencyEditor>("nbrMtlAvg").Value);
                 Assert.Equal(16m, screen.Find<EpiCurrencyEditor>("nbtTtlAvg").Value);
+                Assert.Equal(16m, grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "AvgTotUnitCost").Value);
             }
         }
 
@@ -312,8 +320,7 @@ namespace Tests
             {
                 LoadTwoParts(screen);
                 EpiUltraGrid grid = screen.Find<EpiUltraGrid>("ugdList");
-                typeof(DataGridView).GetMethod("ProcessDataGridViewKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(grid, new object[] { new KeyEventArgs(Keys.Up) });
+                GridKey(grid, Keys.Up);
 
                 Assert.Equal("AVG-100", screen.Cell("PartNum"));
                 Assert.Same(screen.Trans.CostView, screen.Trans.LastView);
