@@ -328,6 +328,25 @@ namespace Tests
         }
 
         [Fact]
+        public void ListGridStaysOnAndMarksAnEditedRowWithoutAReason()
+        {
+            using (Screen screen = new Screen())
+            {
+                screen.Type("txtPart", "AVG-100");
+                screen.Click("NewTool");
+                screen.Type("txtPart", "STD-200");
+                EpiUltraGrid grid = screen.Find<EpiUltraGrid>("ugdList");
+                Screen.Press(grid, Keys.Up);
+                Application.DoEvents();
+
+                Assert.Contains("Enter a cost adjustment reason.", screen.Messages);
+                Assert.Equal("STD-200", screen.Cell("PartNum"));
+                Assert.Equal(1, grid.CurrentRow.Index);
+                Assert.Equal(new[] { 1 }, grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
+            }
+        }
+
+        [Fact]
         public void SortedListGridWritesATypedPartToItsOwnRowOnly()
         {
             using (Screen screen = new Screen())
